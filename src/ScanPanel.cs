@@ -1,0 +1,925 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using BrightIdeasSoftware;
+using ComponentFactory.Krypton.Toolkit;
+using DC;
+using Setup;
+
+public sealed partial class ScanPanel : UserControl
+{
+	private LayoutHost layoutHost;
+
+	private IeTmpInternetFileScanner IeTmpInternetFileScanner;
+
+	private IeHistoryScanner IeHistoryScanner;
+
+	private IeCookieScanner IeCookieScanner;
+
+	private IeRecentlyTypedUrlScanner IeRecentlyTypedUrlScanner;
+
+	private IeIndexFilesScanner IeIndexFilesScanner;
+
+	private IeDownloadScanner IeDownloadScanner;
+
+	private IeAutocompleteHistoryScanner IeAutocompleteHistoryScanner;
+
+	private IeSavedPasswordScanner IeSavedPasswordScanner;
+
+	private ExplorerRecentScanner ExplorerRecentScanner;
+
+	private ExplorerRunScanner ExplorerRunScanner;
+
+	private ExplorerMRUScanner ExplorerMRUScanner;
+
+	private ExplorerThumbCacheScanner ExplorerThumbCacheScanner;
+
+	private ExplorerNetworkCredentialScanner ExplorerNetworkCredentialScanner;
+
+	private SysRecycleScanner SysRecycleScanner;
+
+	private SysTempScanner SysTempScanner;
+
+	private SysClipboardScanner SysClipboardScanner;
+
+	private SysMemoryDumpScanner SysMemoryDumpScanner;
+
+	private SysChkScanner SysChkScanner;
+
+	private SysLogScanner SysLogScanner;
+
+	private SysWinErrorScanner SysWinErrorScanner;
+
+	private SysDNSScanner SysDNSScanner;
+
+	private SysFontCacheScanner SysFontCacheScanner;
+
+	private SysStartMenuShortcutsScanner SysStartMenuShortcutsScanner;
+
+	private SysDesktopShortcutsScanner SysDesktopShortcutsScanner;
+
+	private AdvancedEventLogScanner AdvancedEventLogScanner;
+
+	private AdvancedEnvironmentPathScanner AdvancedEnvironmentPathScanner;
+
+	private AdvancedWipeFreeSpace AdvancedWipeFreeSpace;
+
+	private AdvancedIISLogScanner AdvancedIISLogScanner;
+
+	private FfInternetCacheScanner FfInternetCacheScanner;
+
+	private FfInternetHistoryScanner FfInternetHistoryScanner;
+
+	private FfCookieScanner FfCookieScanner;
+
+	private FfDownloadHistoryScanner FfDownloadHistoryScanner;
+
+	private FfSessionScanner FfSessionScanner;
+
+	private FfSitePreferenciesScanner FfSitePreferenciesScanner;
+
+	private FfSavedFormInfoScanner FfSavedFormInfoScanner;
+
+	private FfSavedPasswordScanner FfSavedPasswordScanner;
+
+	private FfCompactDatabaseScanner FfCompactDatabaseScanner;
+
+	private ChInternetCacheScanner ChInternetCacheScanner;
+
+	private ChInternetHistoryScanner ChInternetHistoryScanner;
+
+	private ChCookieScanner ChCookieScanner;
+
+	private ChDownloadHistoryScanner ChDownloadHistoryScanner;
+
+	private ChSessionScanner ChSessionScanner;
+
+	private ChDownloadScanner ChDownloadScanner;
+
+	private ChSavedFormDataScanner ChSavedFormDataScanner;
+
+	private ChSavedPasswordsScanner ChSavedPasswordsScanner;
+
+	private ChCompactDatabaseScanner ChCompactDatabaseScanner;
+
+	private AppAdobeAcrobatScanner AppAdobeAcrobatScanner;
+
+	private AppAdobeReaderScanner AppAdobeReaderScanner;
+
+	private AppOfficePictureManScanner AppOfficePictureManScanner;
+
+	private AppNotepadPlusScanner AppNotepadPlusScanner;
+
+	private AppOfficeScanner AppOfficeScanner;
+
+	private AppPaintDotNetScanner AppPaintDotNetScanner;
+
+	private InternetOoVooScanner InternetOoVooScanner;
+
+	private InternetSkypeScanner InternetSkypeScanner;
+
+	private InternetMicroTorrentScanner InternetMicroTorrentScanner;
+
+	private InternetYahooMsgScanner InternetYahooMsgScanner;
+
+	private InternetYahooToolbarScanner InternetYahooToolbarScanner;
+
+	private MmediaAdobeFlashScanner MmediaAdobeFlashScanner;
+
+	private AppSilverlightScanner AppSilverlightScanner;
+
+	private AppWinMediaCenterScanner AppWinMediaCenterScanner;
+
+	private AppWinMediaPlayerScanner AppWinMediaPlayerScanner;
+
+	private App7zipScanner App7zipScanner;
+
+	private AppTeamViewerScanner AppTeamViewerScanner;
+
+	private AppWindowsDefenderScanner AppWindowsDefenderScanner;
+
+	private WinPaintScanner WinPaintScanner;
+
+	private WinSearchScanner WinSearchScanner;
+
+	private WinWordpadScanner WinWordpadScanner;
+
+	private WinRegeditScanner WinRegeditScanner;
+
+	private WinRemoteDesktopScanner WinRemoteDesktopScanner;
+
+	private KryptonPanel StatusPanel;
+
+	public DateTime StartTime;
+
+	public DateTime EndTime;
+
+	public TimeSpan ElapsedTime;
+
+	public string StatusText;
+
+	private object _LargeListLocker;
+
+	private ScanState scanState;
+
+	private KryptonCheckBox SelectedLevelClick;
+
+	private Color SelectionForeColor;
+
+	private bool Paused;
+
+	private bool Stopped;
+
+	private bool ListScaned;
+
+	private List<Scanner> FileScanners;
+
+	private List<Scanner> ScanItems;
+
+	private List<Scanner> GVScanners;
+
+	private IContainer components;
+
+	public KryptonLabel titleLabel;
+
+	private PictureBox HelpButton;
+
+	private KryptonLinkLabel BrowseSelectedScanLog;
+
+	public Label versionLabel;
+
+	private ImageList imageList;
+
+	public KryptonPanel scannerListPanel;
+
+	private KryptonWrapLabel RightsCharge;
+
+	private KryptonWrapLabel BrowseAllScanLogs;
+
+	private KryptonWrapLabel ViewScanLog;
+
+	public KryptonContextMenu contextMenu;
+
+	private KryptonContextMenuItems kryptonContextMenuItems1;
+
+	private KryptonContextMenuItem SelectDeselect;
+
+	private KryptonContextMenuItem InvertSelection;
+
+	private KryptonContextMenuSeparator kryptonContextMenuSeparator1;
+
+	private KryptonContextMenuItem kryptonContextMenuItem1;
+
+	private KryptonContextMenuSeparator kryptonContextMenuSeparator2;
+
+	private KryptonContextMenuItem LookFor;
+
+	private KryptonContextMenuItem SearchWithTrend;
+
+	public KryptonPanel browserPanel;
+
+	private KryptonCheckBox InternetCacheExecCB;
+
+	private KryptonCheckBox InternetHistoryExecCB;
+
+	private KryptonCheckBox CookieExecCB;
+
+	private KryptonCheckBox RecentlyTypedExecCB;
+
+	private KryptonCheckBox IndexFilesExecCB;
+
+	private KryptonCheckBox DownloadHistoryExecCB;
+
+	private KryptonCheckBox AutocompleteHistoryExecCB;
+
+	private KryptonCheckBox SavedPasswordExecCB;
+
+	public KryptonPanel explorerPanel;
+
+	public KryptonPanel systemPanel;
+
+	private KryptonCheckBox RecentDocumentsExecCB;
+
+	private KryptonCheckBox AppRecentExecCB;
+
+	private KryptonCheckBox FileMRUExecCB;
+
+	private KryptonCheckBox ThumbCacheExecCB;
+
+	public KryptonPanel advancedPanel;
+
+	private KryptonCheckBox NetworkPasswordExecCB;
+
+	private KryptonCheckBox RecycleBinExecCB;
+
+	private KryptonCheckBox TempFilesExecCB;
+
+	private KryptonCheckBox ClipboardExecCB;
+
+	private KryptonCheckBox MemoryDumpExecCB;
+
+	private KryptonCheckBox ChkFileExecCB;
+
+	private KryptonCheckBox SystemLogExecCB;
+
+	private KryptonCheckBox WindowsErrorLogsExecCB;
+
+	private KryptonCheckBox DnsCacheExecCB;
+
+	private KryptonCheckBox FontCacheExecCB;
+
+	private KryptonCheckBox StartMenuShortcutsExecCB;
+
+	private KryptonCheckBox DesktopShortcutsExecCB;
+
+	private KryptonCheckBox AdvancedEventLogsExecCB;
+
+	private KryptonCheckBox AdvancedEnvironmentPathExecCB;
+
+	private KryptonCheckBox AdvancedWipeFreeSpaceExecCB;
+
+	private KryptonCheckBox AdvancedIISLogsExecCB;
+
+	private KryptonWrapLabel ExplorerLabel;
+
+	private KryptonWrapLabel SystemLabel;
+
+	private KryptonWrapLabel IELabel;
+
+	private KryptonWrapLabel AdvancedLabel;
+
+	private KryptonWrapLabel FireFoxLabel;
+
+	private OLVColumn OLVColumnCategory;
+
+	private OLVColumn OLVColumnName;
+
+	private OLVColumn OLVColumnLevel;
+
+	private ResultsModel resultsModel;
+
+	private ResultsView resultsView;
+
+	public ObjectListView browserList;
+
+	public KryptonPanel ffPanel;
+
+	private KryptonCheckBox FfInternetCacheExecCB;
+
+	private KryptonCheckBox FfInternetHistoryExecCB;
+
+	private KryptonCheckBox FfCookieExecCB;
+
+	private KryptonCheckBox FfDownloadHistoryExecCB;
+
+	private KryptonWrapLabel FfSessionLabel;
+
+	public KryptonPanel ffSessionPanel;
+
+	private KryptonCheckBox FfSessionExecCB;
+
+	private KryptonCheckBox FfSitePreferencesExecCB;
+
+	private KryptonCheckBox FfSavedFormInfoExecCB;
+
+	private KryptonWrapLabel ChromeLabel;
+
+	public KryptonPanel chromePanel;
+
+	private KryptonCheckBox ChInternetCacheExecCB;
+
+	private KryptonCheckBox ChInternetHistoryExecCB;
+
+	private KryptonCheckBox ChCookieExecCB;
+
+	private KryptonCheckBox ChDownloadHistoryExecCB;
+
+	private KryptonWrapLabel ChSessionLabel;
+
+	public KryptonPanel chSessionPanel;
+
+	private KryptonCheckBox ChSessionExecCB;
+
+	private KryptonCheckBox ChDownloadExecCB;
+
+	private KryptonCheckBox ChSavedFormDataExecCB;
+
+	private KryptonCheckBox ChSavedPasswordsExecCB;
+
+	public KryptonPanel InstalledProgramsPanel;
+
+	private KryptonCheckBox AppAdobeAcrobatExecCB;
+
+	private KryptonCheckBox AppAdobeReaderExecCB;
+
+	private KryptonCheckBox AppOfficePictureManagerExecCB;
+
+	private KryptonCheckBox AppNotepadPlusExecCB;
+
+	private KryptonCheckBox AppOfficeExecCB;
+
+	public KryptonPanel appNotepadPanel;
+
+	private KryptonCheckBox AppPaintNetExecCB;
+
+	private KryptonCheckBox MmediaAdobeFlashExecCB;
+
+	private KryptonCheckBox AppSilverlightExecCB;
+
+	private KryptonCheckBox AppWinMediaCenterExecCB;
+
+	private KryptonCheckBox AppWinMediaPlayerExecCB;
+
+	private KryptonCheckBox App7zipExecCB;
+
+	private KryptonCheckBox AppTeamViewerExecCB;
+
+	private KryptonCheckBox AppWindowsDefenderExecCB;
+
+	public KryptonPanel internetPanel;
+
+	private KryptonCheckBox InternetOoVooExecCB;
+
+	private KryptonCheckBox InternetSkypeExecCB;
+
+	private KryptonCheckBox InternetMicroTorrentExecCB;
+
+	private KryptonCheckBox InternetYahooMessengerExecCB;
+
+	private KryptonCheckBox InternetYahooToolbarExecCB;
+
+	private KryptonWrapLabel InstalledProgramsLabel;
+
+	private KryptonWrapLabel InternetProgramsLabel;
+
+	private KryptonWrapLabel MultimediaProgramsLabel;
+
+	private KryptonWrapLabel WindowsProgramsLabel;
+
+	private KryptonCheckBox WinPaintExecCB;
+
+	private KryptonCheckBox WinSearchExecCB;
+
+	private KryptonCheckBox WinWordpadExecCB;
+
+	private KryptonCheckBox WinRegeditExecCB;
+
+	private KryptonCheckBox WinRemoteDesktopExecCB;
+
+	private KryptonCheckBox FfSavedPasswordExecCB;
+
+	private KryptonCheckBox FfCompactDatabaseExecCB;
+
+	private KryptonWrapLabel ArchievingAndTransferringLabel;
+
+	private ScanProgressTracker scanProgressTracker;
+
+	public ObjectListView resultsList;
+
+	private OLVColumn OLVColumnFile;
+
+	private OLVColumn OLVColumnSize;
+
+	private KryptonWrapLabel ScanResult;
+
+	public KryptonWrapLabel totalSizeLabel;
+
+	private KryptonWrapLabel FilesScanned;
+
+	private ImageList imageList2;
+
+	private BackgroundWorker scanWorker;
+
+	private PictureBox WipeMessageProgress;
+
+	private PictureBox ShowHideMessages;
+
+	private PictureBox WipeMessagebox;
+
+	private KryptonWrapLabel WipeWait;
+
+	private PictureBox WipeIcon;
+
+	private KryptonCheckBox ShowMessagesCheckBox;
+
+	private KryptonWrapLabel FilesUnhandled;
+
+	private KryptonWrapLabel WipeMessageLabel;
+
+	private KryptonWrapLabel CleanStatusLabel;
+
+	public BackgroundWorker cleanWorker;
+
+	private ProgressTracker progressTracker;
+
+	private bool busy;
+
+	/// <summary>
+	/// Builds one task object for every cleanup entry, then the controls, then the list font for
+	/// the current interface language. The task objects exist before any control is created, so
+	/// nothing that runs later in this constructor finds them null.
+	/// </summary>
+	public ScanPanel()
+	{
+		// Each cleanup task gets a description made of its group's prefix plus a localized name,
+		// and an icon index shared by its whole group. IE is 3, Explorer 5, system 0, advanced 4,
+		// Firefox 2, Chrome 1, installed programs 9, internet programs 8, multimedia 6, 7-Zip,
+		// TeamViewer and Defender 7, and Windows tools 10. A new task should reuse its group's
+		// prefix and index so it sorts and looks like its neighbours.
+		IeTmpInternetFileScanner = new IeTmpInternetFileScanner
+		{
+			Description = string.Format(string.Concat(zg, LocalizedStrings.bpp()), new object[0]),
+			ImageIndex = 3
+		};
+		IeHistoryScanner = new IeHistoryScanner
+		{
+			Description = string.Format(string.Concat(zg, LocalizedStrings.boa()), new object[0]),
+			ImageIndex = 3
+		};
+		IeCookieScanner = new IeCookieScanner
+		{
+			Description = string.Format(string.Concat(zg, LocalizedStrings.bnq()), new object[0]),
+			ImageIndex = 3
+		};
+		IeRecentlyTypedUrlScanner = new IeRecentlyTypedUrlScanner
+		{
+			Description = string.Format(string.Concat(zg, LocalizedStrings.boy()), new object[0]),
+			ImageIndex = 3
+		};
+		IeIndexFilesScanner = new IeIndexFilesScanner
+		{
+			Description = string.Format(string.Concat(zg, LocalizedStrings.boc()), new object[0]),
+			ImageIndex = 3
+		};
+		IeDownloadScanner = new IeDownloadScanner
+		{
+			Description = string.Format(string.Concat(zg, LocalizedStrings.boh()), new object[0]),
+			ImageIndex = 3
+		};
+		IeAutocompleteHistoryScanner = new IeAutocompleteHistoryScanner
+		{
+			Description = string.Format(string.Concat(zg, LocalizedStrings.bnh()), new object[0]),
+			ImageIndex = 3
+		};
+		IeSavedPasswordScanner = new IeSavedPasswordScanner
+		{
+			Description = string.Format(string.Concat(zg, LocalizedStrings.bph()), new object[0]),
+			ImageIndex = 3
+		};
+		// Explorer tasks use a different prefix from the IE tasks above, and the change of prefix
+		// together with icon 5 is what sets the two groups apart.
+		ExplorerRecentScanner = new ExplorerRecentScanner
+		{
+			Description = string.Format(string.Concat(zh, LocalizedStrings.bur()), new object[0]),
+			ImageIndex = 5
+		};
+		ExplorerRunScanner = new ExplorerRunScanner
+		{
+			Description = string.Format(string.Concat(zh, LocalizedStrings.bpd()), new object[0]),
+			ImageIndex = 5
+		};
+		ExplorerMRUScanner = new ExplorerMRUScanner
+		{
+			Description = string.Format(string.Concat(zh, LocalizedStrings.bow()), new object[0]),
+			ImageIndex = 5
+		};
+		ExplorerThumbCacheScanner = new ExplorerThumbCacheScanner
+		{
+			Description = string.Format(string.Concat(zh, LocalizedStrings.bpq()), new object[0]),
+			ImageIndex = 5
+		};
+		ExplorerNetworkCredentialScanner = new ExplorerNetworkCredentialScanner
+		{
+			Description = string.Format(string.Concat(zh, LocalizedStrings.bor()), new object[0]),
+			ImageIndex = 5
+		};
+		SysRecycleScanner = new SysRecycleScanner
+		{
+			Description = string.Format(string.Concat(zi, LocalizedStrings.bnv()), new object[0]),
+			ImageIndex = 0
+		};
+		SysTempScanner = new SysTempScanner
+		{
+			Description = string.Format(string.Concat(zi, LocalizedStrings.brn()), new object[0]),
+			ImageIndex = 0
+		};
+		SysClipboardScanner = new SysClipboardScanner
+		{
+			Description = string.Format(string.Concat(zi, LocalizedStrings.bno()), new object[0]),
+			ImageIndex = 0
+		};
+		SysMemoryDumpScanner = new SysMemoryDumpScanner
+		{
+			Description = string.Format(string.Concat(zi, LocalizedStrings.boi()), new object[0]),
+			ImageIndex = 0
+		};
+		SysChkScanner = new SysChkScanner
+		{
+			Description = string.Format(string.Concat(zi, LocalizedStrings.bnk()), new object[0]),
+			ImageIndex = 0
+		};
+		SysLogScanner = new SysLogScanner
+		{
+			Description = string.Format(string.Concat(zi, LocalizedStrings.bpz()), new object[0]),
+			ImageIndex = 0
+		};
+		SysWinErrorScanner = new SysWinErrorScanner
+		{
+			Description = string.Format(string.Concat(zi, LocalizedStrings.bpw()), new object[0]),
+			ImageIndex = 0
+		};
+		SysDNSScanner = new SysDNSScanner
+		{
+			Description = string.Format(string.Concat(zi, LocalizedStrings.bnt()), new object[0]),
+			ImageIndex = 0
+		};
+		SysFontCacheScanner = new SysFontCacheScanner
+		{
+			Description = string.Format(string.Concat(zi, LocalizedStrings.bny()), new object[0]),
+			ImageIndex = 0
+		};
+		SysStartMenuShortcutsScanner = new SysStartMenuShortcutsScanner
+		{
+			Description = string.Format(string.Concat(zi, LocalizedStrings.bpm()), new object[0]),
+			ImageIndex = 0
+		};
+		SysDesktopShortcutsScanner = new SysDesktopShortcutsScanner
+		{
+			Description = string.Format(string.Concat(zi, LocalizedStrings.bnr()), new object[0]),
+			ImageIndex = 0
+		};
+		// The four advanced tasks, including the free space wipe, share icon 4 even though the
+		// wipe object's class name does not end in Scanner.
+		AdvancedEventLogScanner = new AdvancedEventLogScanner
+		{
+			Description = string.Format(string.Concat(zj, LocalizedStrings.bpx()), new object[0]),
+			ImageIndex = 4
+		};
+		AdvancedEnvironmentPathScanner = new AdvancedEnvironmentPathScanner
+		{
+			Description = string.Format(string.Concat(zj, LocalizedStrings.bnw()), new object[0]),
+			ImageIndex = 4
+		};
+		AdvancedWipeFreeSpace = new AdvancedWipeFreeSpace
+		{
+			Description = string.Format(string.Concat(zj, LocalizedStrings.bqc()), new object[0]),
+			ImageIndex = 4
+		};
+		AdvancedIISLogScanner = new AdvancedIISLogScanner
+		{
+			Description = string.Format(string.Concat(zj, LocalizedStrings.bob()), new object[0]),
+			ImageIndex = 4
+		};
+		FfInternetCacheScanner = new FfInternetCacheScanner
+		{
+			Description = string.Format(string.Concat(zk, LocalizedStrings.boe()), new object[0]),
+			ImageIndex = 2
+		};
+		FfInternetHistoryScanner = new FfInternetHistoryScanner
+		{
+			Description = string.Format(string.Concat(zk, LocalizedStrings.bog()), new object[0]),
+			ImageIndex = 2
+		};
+		// The IE, Firefox and Chrome cookie tasks all use the same localized text (bnq), so
+		// editing that one string changes all three descriptions. The same holds for the cache,
+		// history, session, form data, password and compact database texts shared by the Firefox
+		// and Chrome tasks.
+		FfCookieScanner = new FfCookieScanner
+		{
+			Description = string.Format(string.Concat(zk, LocalizedStrings.bnq()), new object[0]),
+			ImageIndex = 2
+		};
+		FfDownloadHistoryScanner = new FfDownloadHistoryScanner
+		{
+			Description = string.Format(string.Concat(zk, LocalizedStrings.bnu()), new object[0]),
+			ImageIndex = 2
+		};
+		FfSessionScanner = new FfSessionScanner
+		{
+			Description = string.Format(string.Concat(zk, LocalizedStrings.bpi()), new object[0]),
+			ImageIndex = 2
+		};
+		FfSitePreferenciesScanner = new FfSitePreferenciesScanner
+		{
+			Description = string.Format(string.Concat(zk, LocalizedStrings.bpj()), new object[0]),
+			ImageIndex = 2
+		};
+		FfSavedFormInfoScanner = new FfSavedFormInfoScanner
+		{
+			Description = string.Format(string.Concat(zk, LocalizedStrings.bpf()), new object[0]),
+			ImageIndex = 2
+		};
+		FfSavedPasswordScanner = new FfSavedPasswordScanner
+		{
+			Description = string.Format(string.Concat(zk, LocalizedStrings.bpg()), new object[0]),
+			ImageIndex = 2
+		};
+		FfCompactDatabaseScanner = new FfCompactDatabaseScanner
+		{
+			Description = string.Format(string.Concat(zk, LocalizedStrings.bnp()), new object[0]),
+			ImageIndex = 2
+		};
+		ChInternetCacheScanner = new ChInternetCacheScanner
+		{
+			Description = string.Format(string.Concat(zl, LocalizedStrings.boe()), new object[0]),
+			ImageIndex = 1
+		};
+		ChInternetHistoryScanner = new ChInternetHistoryScanner
+		{
+			Description = string.Format(string.Concat(zl, LocalizedStrings.bog()), new object[0]),
+			ImageIndex = 1
+		};
+		ChCookieScanner = new ChCookieScanner
+		{
+			Description = string.Format(string.Concat(zl, LocalizedStrings.bnq()), new object[0]),
+			ImageIndex = 1
+		};
+		ChDownloadHistoryScanner = new ChDownloadHistoryScanner
+		{
+			Description = string.Format(string.Concat(zl, LocalizedStrings.bnu()), new object[0]),
+			ImageIndex = 1
+		};
+		ChSessionScanner = new ChSessionScanner
+		{
+			Description = string.Format(string.Concat(zl, LocalizedStrings.bpi()), new object[0]),
+			ImageIndex = 1
+		};
+		ChDownloadScanner = new ChDownloadScanner
+		{
+			Description = string.Format(string.Concat(zl, LocalizedStrings.boh()), new object[0]),
+			ImageIndex = 1
+		};
+		ChSavedFormDataScanner = new ChSavedFormDataScanner
+		{
+			Description = string.Format(string.Concat(zl, LocalizedStrings.bpf()), new object[0]),
+			ImageIndex = 1
+		};
+		ChSavedPasswordsScanner = new ChSavedPasswordsScanner
+		{
+			Description = string.Format(string.Concat(zl, LocalizedStrings.bpg()), new object[0]),
+			ImageIndex = 1
+		};
+		ChCompactDatabaseScanner = new ChCompactDatabaseScanner
+		{
+			Description = string.Format(string.Concat(zl, LocalizedStrings.bnp()), new object[0]),
+			ImageIndex = 1
+		};
+		AppAdobeAcrobatScanner = new AppAdobeAcrobatScanner
+		{
+			Description = string.Format(string.Concat(zm, LocalizedStrings.bnb()), new object[0]),
+			ImageIndex = 9
+		};
+		// The Acrobat and Reader tasks share localized text bnb and differ only by the class that
+		// does the work. Giving one of them its own wording needs a separate string.
+		AppAdobeReaderScanner = new AppAdobeReaderScanner
+		{
+			Description = string.Format(string.Concat(zm, LocalizedStrings.bnb()), new object[0]),
+			ImageIndex = 9
+		};
+		AppOfficePictureManScanner = new AppOfficePictureManScanner
+		{
+			Description = string.Format(string.Concat(zm, LocalizedStrings.bol()), new object[0]),
+			ImageIndex = 9
+		};
+		AppNotepadPlusScanner = new AppNotepadPlusScanner
+		{
+			Description = string.Format(string.Concat(zm, LocalizedStrings.bot()), new object[0]),
+			ImageIndex = 9
+		};
+		AppOfficeScanner = new AppOfficeScanner
+		{
+			Description = string.Format(string.Concat(zm, LocalizedStrings.bok()), new object[0]),
+			ImageIndex = 9
+		};
+		AppPaintDotNetScanner = new AppPaintDotNetScanner
+		{
+			Description = string.Format(string.Concat(zm, LocalizedStrings.box()), new object[0]),
+			ImageIndex = 9
+		};
+		InternetOoVooScanner = new InternetOoVooScanner
+		{
+			Description = string.Format(string.Concat(zn, LocalizedStrings.bov()), new object[0]),
+			ImageIndex = 8
+		};
+		InternetSkypeScanner = new InternetSkypeScanner
+		{
+			Description = string.Format(string.Concat(zn, LocalizedStrings.bpl()), new object[0]),
+			ImageIndex = 8
+		};
+		InternetMicroTorrentScanner = new InternetMicroTorrentScanner
+		{
+			Description = string.Format(string.Concat(zn, LocalizedStrings.bpt()), new object[0]),
+			ImageIndex = 8
+		};
+		InternetYahooMsgScanner = new InternetYahooMsgScanner
+		{
+			Description = string.Format(string.Concat(zn, LocalizedStrings.bqd()), new object[0]),
+			ImageIndex = 8
+		};
+		InternetYahooToolbarScanner = new InternetYahooToolbarScanner
+		{
+			Description = string.Format(string.Concat(zn, LocalizedStrings.bqe()), new object[0]),
+			ImageIndex = 8
+		};
+		// The Flash task is named as multimedia and shares prefix zo and icon 6 with Silverlight
+		// and the Windows Media tasks, even though those class names start with App.
+		MmediaAdobeFlashScanner = new MmediaAdobeFlashScanner
+		{
+			Description = string.Format(string.Concat(zo, LocalizedStrings.bnc()), new object[0]),
+			ImageIndex = 6
+		};
+		AppSilverlightScanner = new AppSilverlightScanner
+		{
+			Description = string.Format(string.Concat(zo, LocalizedStrings.boj()), new object[0]),
+			ImageIndex = 6
+		};
+		AppWinMediaCenterScanner = new AppWinMediaCenterScanner
+		{
+			Description = string.Format(string.Concat(zo, LocalizedStrings.bqa()), new object[0]),
+			ImageIndex = 6
+		};
+		AppWinMediaPlayerScanner = new AppWinMediaPlayerScanner
+		{
+			Description = string.Format(string.Concat(zo, LocalizedStrings.bqb()), new object[0]),
+			ImageIndex = 6
+		};
+		App7zipScanner = new App7zipScanner
+		{
+			Description = string.Format(string.Concat(zp, LocalizedStrings.bna()), new object[0]),
+			ImageIndex = 7
+		};
+		AppTeamViewerScanner = new AppTeamViewerScanner
+		{
+			Description = string.Format(string.Concat(zp, LocalizedStrings.bpo()), new object[0]),
+			ImageIndex = 7
+		};
+		AppWindowsDefenderScanner = new AppWindowsDefenderScanner
+		{
+			Description = string.Format(string.Concat(zp, LocalizedStrings.bpv()), new object[0]),
+			ImageIndex = 7
+		};
+		WinPaintScanner = new WinPaintScanner
+		{
+			Description = string.Format(string.Concat(zq, LocalizedStrings.bom()), new object[0]),
+			ImageIndex = 10
+		};
+		WinSearchScanner = new WinSearchScanner
+		{
+			Description = string.Format(string.Concat(zq, LocalizedStrings.bon()), new object[0]),
+			ImageIndex = 10
+		};
+		WinWordpadScanner = new WinWordpadScanner
+		{
+			Description = string.Format(string.Concat(zq, LocalizedStrings.boo()), new object[0]),
+			ImageIndex = 10
+		};
+		WinRegeditScanner = new WinRegeditScanner
+		{
+			Description = string.Format(string.Concat(zq, LocalizedStrings.boz()), new object[0]),
+			ImageIndex = 10
+		};
+		WinRemoteDesktopScanner = new WinRemoteDesktopScanner
+		{
+			Description = string.Format(string.Concat(zq, LocalizedStrings.bpa()), new object[0]),
+			ImageIndex = 10
+		};
+		SelectedLevelClick = null;
+		Paused = false;
+		Stopped = false;
+		ListScaned = false;
+		// The three scanner lists start empty rather than null, so any code that reads them before
+		// a scan sees zero entries instead of failing.
+		FileScanners = new List<Scanner>();
+		ScanItems = new List<Scanner>();
+		GVScanners = new List<Scanner>();
+		components = null;
+		// The lines after this call use imageList, scannerListPanel, scanProgressTracker and other
+		// control fields that nothing above assigns, so this call has to stay ahead of them.
+		akk();
+		// Images.Add with a key appends after the images already in the list, so existing indexes
+		// keep their meaning. These two entries are reached by their keys, not by position.
+		imageList.Images.Add(StringResolver.cat(25955783), (Image)ImageResources.azp());
+		imageList.Images.Add(StringResolver.cat(25965322), (Image)ImageResources.azn());
+		scannerListPanel.BringToFront();
+		scannerListPanel.VerticalScroll.Value = 0;
+		// ScrollProperties.Value has to stay between Minimum and Maximum or its setter throws.
+		// Value is set to 0 first, which fits any range, and the range is widened after.
+		scannerListPanel.VerticalScroll.Maximum = 100;
+		scanProgressTracker.ho(0);
+		// BringToFront raises each control above its siblings in turn, so the last call wins.
+		// WipeWait ends on top, then WipeMessagebox, then WipeMessageProgress, with
+		// ShowHideMessages lowest of the four. Reordering these calls changes which one covers the
+		// others.
+		ShowHideMessages.BringToFront();
+		WipeMessageProgress.BringToFront();
+		WipeMessagebox.BringToFront();
+		WipeWait.BringToFront();
+		ajs();
+		ajv();
+		ajw();
+		ajx();
+		ajy();
+		ajz();
+		aka();
+		akb();
+		akc();
+		akd();
+		ake();
+		akf();
+		// Unchecked is the starting state, so any handler tied to this box starts from the
+		// messages being off.
+		ShowMessagesCheckBox.Checked = false;
+		string cultureName = Mutual.MyCultureInfo();
+		// When no culture name is returned, the whole font step is skipped and the list keeps its
+		// designer font.
+		if (cultureName != null)
+		{
+			// The table is held on LabelCache rather than on this panel. The first panel that
+			// finds it null builds it, and every later panel reuses it.
+			if (LabelCache.fontSizeTable == null)
+			{
+				// Capacity 8 matches the eight entries. Dictionary.Add throws ArgumentException on
+				// a repeated key, so the eight resolved culture names must all differ.
+				Dictionary<string, int> table = new Dictionary<string, int>(8);
+				table.Add(StringResolver.cat(25965330), 0);
+				table.Add(StringResolver.cat(25965563), 1);
+				table.Add(StringResolver.cat(25965506), 2);
+				table.Add(StringResolver.cat(25962480), 3);
+				table.Add(StringResolver.cat(25962491), 4);
+				table.Add(StringResolver.cat(25965552), 5);
+				table.Add(StringResolver.cat(25962434), 6);
+				table.Add(StringResolver.cat(25965548), 7);
+				LabelCache.fontSizeTable = table;
+			}
+			int index;
+			// The lookup uses the default ordinal comparer, so the culture name has to match a key
+			// exactly, including case. A culture that is not in the table keeps the list font set
+			// when the controls were built.
+			if (LabelCache.fontSizeTable.TryGetValue(cultureName, out index))
+			{
+				// The index only chooses the size. Indexes 0 to 6 give 8 point bold, and index 7
+				// gives 7 point bold. A new culture joins one group by taking a free index and
+				// adding it to the matching case list.
+				switch (index)
+				{
+				case 0:
+				case 1:
+				case 2:
+				case 3:
+				case 4:
+				case 5:
+				case 6:
+					((Control)resultsView).Font = new Font(StringResolver.cat(25960078), 8f, FontStyle.Bold, GraphicsUnit.Point, 204);
+					break;
+				// This is the only culture that gets the smaller 7 point size. Every other listed
+				// culture gets 8 point.
+				case 7:
+					((Control)resultsView).Font = new Font(StringResolver.cat(25960078), 7f, FontStyle.Bold, GraphicsUnit.Point, 204);
+					break;
+				}
+			}
+		}
+	}
+}
