@@ -470,359 +470,359 @@ public sealed partial class ScanPanel : UserControl
 		// prefix and index so it sorts and looks like its neighbours.
 		IeTmpInternetFileScanner = new IeTmpInternetFileScanner
 		{
-			Description = string.Format(string.Concat(zg, LocalizedStrings.bpp()), new object[0]),
+			Description = string.Format(string.Concat(zg, LocalizedStrings.Text068()), new object[0]),
 			ImageIndex = 3
 		};
 		IeHistoryScanner = new IeHistoryScanner
 		{
-			Description = string.Format(string.Concat(zg, LocalizedStrings.boa()), new object[0]),
+			Description = string.Format(string.Concat(zg, LocalizedStrings.Text027()), new object[0]),
 			ImageIndex = 3
 		};
 		IeCookieScanner = new IeCookieScanner
 		{
-			Description = string.Format(string.Concat(zg, LocalizedStrings.bnq()), new object[0]),
+			Description = string.Format(string.Concat(zg, LocalizedStrings.Text017()), new object[0]),
 			ImageIndex = 3
 		};
 		IeRecentlyTypedUrlScanner = new IeRecentlyTypedUrlScanner
 		{
-			Description = string.Format(string.Concat(zg, LocalizedStrings.boy()), new object[0]),
+			Description = string.Format(string.Concat(zg, LocalizedStrings.Text051()), new object[0]),
 			ImageIndex = 3
 		};
 		IeIndexFilesScanner = new IeIndexFilesScanner
 		{
-			Description = string.Format(string.Concat(zg, LocalizedStrings.boc()), new object[0]),
+			Description = string.Format(string.Concat(zg, LocalizedStrings.Text029()), new object[0]),
 			ImageIndex = 3
 		};
 		IeDownloadScanner = new IeDownloadScanner
 		{
-			Description = string.Format(string.Concat(zg, LocalizedStrings.boh()), new object[0]),
+			Description = string.Format(string.Concat(zg, LocalizedStrings.Text034()), new object[0]),
 			ImageIndex = 3
 		};
 		IeAutocompleteHistoryScanner = new IeAutocompleteHistoryScanner
 		{
-			Description = string.Format(string.Concat(zg, LocalizedStrings.bnh()), new object[0]),
+			Description = string.Format(string.Concat(zg, LocalizedStrings.Text008()), new object[0]),
 			ImageIndex = 3
 		};
 		IeSavedPasswordScanner = new IeSavedPasswordScanner
 		{
-			Description = string.Format(string.Concat(zg, LocalizedStrings.bph()), new object[0]),
+			Description = string.Format(string.Concat(zg, LocalizedStrings.Text060()), new object[0]),
 			ImageIndex = 3
 		};
 		// Explorer tasks use a different prefix from the IE tasks above, and the change of prefix
 		// together with icon 5 is what sets the two groups apart.
 		ExplorerRecentScanner = new ExplorerRecentScanner
 		{
-			Description = string.Format(string.Concat(zh, LocalizedStrings.bur()), new object[0]),
+			Description = string.Format(string.Concat(zh, LocalizedStrings.Text200()), new object[0]),
 			ImageIndex = 5
 		};
 		ExplorerRunScanner = new ExplorerRunScanner
 		{
-			Description = string.Format(string.Concat(zh, LocalizedStrings.bpd()), new object[0]),
+			Description = string.Format(string.Concat(zh, LocalizedStrings.Text056()), new object[0]),
 			ImageIndex = 5
 		};
 		ExplorerMRUScanner = new ExplorerMRUScanner
 		{
-			Description = string.Format(string.Concat(zh, LocalizedStrings.bow()), new object[0]),
+			Description = string.Format(string.Concat(zh, LocalizedStrings.Text049()), new object[0]),
 			ImageIndex = 5
 		};
 		ExplorerThumbCacheScanner = new ExplorerThumbCacheScanner
 		{
-			Description = string.Format(string.Concat(zh, LocalizedStrings.bpq()), new object[0]),
+			Description = string.Format(string.Concat(zh, LocalizedStrings.Text069()), new object[0]),
 			ImageIndex = 5
 		};
 		ExplorerNetworkCredentialScanner = new ExplorerNetworkCredentialScanner
 		{
-			Description = string.Format(string.Concat(zh, LocalizedStrings.bor()), new object[0]),
+			Description = string.Format(string.Concat(zh, LocalizedStrings.Text044()), new object[0]),
 			ImageIndex = 5
 		};
 		SysRecycleScanner = new SysRecycleScanner
 		{
-			Description = string.Format(string.Concat(zi, LocalizedStrings.bnv()), new object[0]),
+			Description = string.Format(string.Concat(zi, LocalizedStrings.Text022()), new object[0]),
 			ImageIndex = 0
 		};
 		SysTempScanner = new SysTempScanner
 		{
-			Description = string.Format(string.Concat(zi, LocalizedStrings.brn()), new object[0]),
+			Description = string.Format(string.Concat(zi, LocalizedStrings.Text118()), new object[0]),
 			ImageIndex = 0
 		};
 		SysClipboardScanner = new SysClipboardScanner
 		{
-			Description = string.Format(string.Concat(zi, LocalizedStrings.bno()), new object[0]),
+			Description = string.Format(string.Concat(zi, LocalizedStrings.Text015()), new object[0]),
 			ImageIndex = 0
 		};
 		SysMemoryDumpScanner = new SysMemoryDumpScanner
 		{
-			Description = string.Format(string.Concat(zi, LocalizedStrings.boi()), new object[0]),
+			Description = string.Format(string.Concat(zi, LocalizedStrings.Text035()), new object[0]),
 			ImageIndex = 0
 		};
 		SysChkScanner = new SysChkScanner
 		{
-			Description = string.Format(string.Concat(zi, LocalizedStrings.bnk()), new object[0]),
+			Description = string.Format(string.Concat(zi, LocalizedStrings.Text011()), new object[0]),
 			ImageIndex = 0
 		};
 		SysLogScanner = new SysLogScanner
 		{
-			Description = string.Format(string.Concat(zi, LocalizedStrings.bpz()), new object[0]),
+			Description = string.Format(string.Concat(zi, LocalizedStrings.Text078()), new object[0]),
 			ImageIndex = 0
 		};
 		SysWinErrorScanner = new SysWinErrorScanner
 		{
-			Description = string.Format(string.Concat(zi, LocalizedStrings.bpw()), new object[0]),
+			Description = string.Format(string.Concat(zi, LocalizedStrings.Text075()), new object[0]),
 			ImageIndex = 0
 		};
 		SysDNSScanner = new SysDNSScanner
 		{
-			Description = string.Format(string.Concat(zi, LocalizedStrings.bnt()), new object[0]),
+			Description = string.Format(string.Concat(zi, LocalizedStrings.Text020()), new object[0]),
 			ImageIndex = 0
 		};
 		SysFontCacheScanner = new SysFontCacheScanner
 		{
-			Description = string.Format(string.Concat(zi, LocalizedStrings.bny()), new object[0]),
+			Description = string.Format(string.Concat(zi, LocalizedStrings.Text025()), new object[0]),
 			ImageIndex = 0
 		};
 		SysStartMenuShortcutsScanner = new SysStartMenuShortcutsScanner
 		{
-			Description = string.Format(string.Concat(zi, LocalizedStrings.bpm()), new object[0]),
+			Description = string.Format(string.Concat(zi, LocalizedStrings.Text065()), new object[0]),
 			ImageIndex = 0
 		};
 		SysDesktopShortcutsScanner = new SysDesktopShortcutsScanner
 		{
-			Description = string.Format(string.Concat(zi, LocalizedStrings.bnr()), new object[0]),
+			Description = string.Format(string.Concat(zi, LocalizedStrings.Text018()), new object[0]),
 			ImageIndex = 0
 		};
 		// The four advanced tasks, including the free space wipe, share icon 4 even though the
 		// wipe object's class name does not end in Scanner.
 		AdvancedEventLogScanner = new AdvancedEventLogScanner
 		{
-			Description = string.Format(string.Concat(zj, LocalizedStrings.bpx()), new object[0]),
+			Description = string.Format(string.Concat(zj, LocalizedStrings.Text076()), new object[0]),
 			ImageIndex = 4
 		};
 		AdvancedEnvironmentPathScanner = new AdvancedEnvironmentPathScanner
 		{
-			Description = string.Format(string.Concat(zj, LocalizedStrings.bnw()), new object[0]),
+			Description = string.Format(string.Concat(zj, LocalizedStrings.Text023()), new object[0]),
 			ImageIndex = 4
 		};
 		AdvancedWipeFreeSpace = new AdvancedWipeFreeSpace
 		{
-			Description = string.Format(string.Concat(zj, LocalizedStrings.bqc()), new object[0]),
+			Description = string.Format(string.Concat(zj, LocalizedStrings.Text081()), new object[0]),
 			ImageIndex = 4
 		};
 		AdvancedIISLogScanner = new AdvancedIISLogScanner
 		{
-			Description = string.Format(string.Concat(zj, LocalizedStrings.bob()), new object[0]),
+			Description = string.Format(string.Concat(zj, LocalizedStrings.Text028()), new object[0]),
 			ImageIndex = 4
 		};
 		FfInternetCacheScanner = new FfInternetCacheScanner
 		{
-			Description = string.Format(string.Concat(zk, LocalizedStrings.boe()), new object[0]),
+			Description = string.Format(string.Concat(zk, LocalizedStrings.Text031()), new object[0]),
 			ImageIndex = 2
 		};
 		FfInternetHistoryScanner = new FfInternetHistoryScanner
 		{
-			Description = string.Format(string.Concat(zk, LocalizedStrings.bog()), new object[0]),
+			Description = string.Format(string.Concat(zk, LocalizedStrings.Text033()), new object[0]),
 			ImageIndex = 2
 		};
-		// The IE, Firefox and Chrome cookie tasks all use the same localized text (bnq), so
+		// The IE, Firefox and Chrome cookie tasks all use the same localized text (Text017), so
 		// editing that one string changes all three descriptions. The same holds for the cache,
 		// history, session, form data, password and compact database texts shared by the Firefox
 		// and Chrome tasks.
 		FfCookieScanner = new FfCookieScanner
 		{
-			Description = string.Format(string.Concat(zk, LocalizedStrings.bnq()), new object[0]),
+			Description = string.Format(string.Concat(zk, LocalizedStrings.Text017()), new object[0]),
 			ImageIndex = 2
 		};
 		FfDownloadHistoryScanner = new FfDownloadHistoryScanner
 		{
-			Description = string.Format(string.Concat(zk, LocalizedStrings.bnu()), new object[0]),
+			Description = string.Format(string.Concat(zk, LocalizedStrings.Text021()), new object[0]),
 			ImageIndex = 2
 		};
 		FfSessionScanner = new FfSessionScanner
 		{
-			Description = string.Format(string.Concat(zk, LocalizedStrings.bpi()), new object[0]),
+			Description = string.Format(string.Concat(zk, LocalizedStrings.Text061()), new object[0]),
 			ImageIndex = 2
 		};
 		FfSitePreferenciesScanner = new FfSitePreferenciesScanner
 		{
-			Description = string.Format(string.Concat(zk, LocalizedStrings.bpj()), new object[0]),
+			Description = string.Format(string.Concat(zk, LocalizedStrings.Text062()), new object[0]),
 			ImageIndex = 2
 		};
 		FfSavedFormInfoScanner = new FfSavedFormInfoScanner
 		{
-			Description = string.Format(string.Concat(zk, LocalizedStrings.bpf()), new object[0]),
+			Description = string.Format(string.Concat(zk, LocalizedStrings.Text058()), new object[0]),
 			ImageIndex = 2
 		};
 		FfSavedPasswordScanner = new FfSavedPasswordScanner
 		{
-			Description = string.Format(string.Concat(zk, LocalizedStrings.bpg()), new object[0]),
+			Description = string.Format(string.Concat(zk, LocalizedStrings.Text059()), new object[0]),
 			ImageIndex = 2
 		};
 		FfCompactDatabaseScanner = new FfCompactDatabaseScanner
 		{
-			Description = string.Format(string.Concat(zk, LocalizedStrings.bnp()), new object[0]),
+			Description = string.Format(string.Concat(zk, LocalizedStrings.Text016()), new object[0]),
 			ImageIndex = 2
 		};
 		ChInternetCacheScanner = new ChInternetCacheScanner
 		{
-			Description = string.Format(string.Concat(zl, LocalizedStrings.boe()), new object[0]),
+			Description = string.Format(string.Concat(zl, LocalizedStrings.Text031()), new object[0]),
 			ImageIndex = 1
 		};
 		ChInternetHistoryScanner = new ChInternetHistoryScanner
 		{
-			Description = string.Format(string.Concat(zl, LocalizedStrings.bog()), new object[0]),
+			Description = string.Format(string.Concat(zl, LocalizedStrings.Text033()), new object[0]),
 			ImageIndex = 1
 		};
 		ChCookieScanner = new ChCookieScanner
 		{
-			Description = string.Format(string.Concat(zl, LocalizedStrings.bnq()), new object[0]),
+			Description = string.Format(string.Concat(zl, LocalizedStrings.Text017()), new object[0]),
 			ImageIndex = 1
 		};
 		ChDownloadHistoryScanner = new ChDownloadHistoryScanner
 		{
-			Description = string.Format(string.Concat(zl, LocalizedStrings.bnu()), new object[0]),
+			Description = string.Format(string.Concat(zl, LocalizedStrings.Text021()), new object[0]),
 			ImageIndex = 1
 		};
 		ChSessionScanner = new ChSessionScanner
 		{
-			Description = string.Format(string.Concat(zl, LocalizedStrings.bpi()), new object[0]),
+			Description = string.Format(string.Concat(zl, LocalizedStrings.Text061()), new object[0]),
 			ImageIndex = 1
 		};
 		ChDownloadScanner = new ChDownloadScanner
 		{
-			Description = string.Format(string.Concat(zl, LocalizedStrings.boh()), new object[0]),
+			Description = string.Format(string.Concat(zl, LocalizedStrings.Text034()), new object[0]),
 			ImageIndex = 1
 		};
 		ChSavedFormDataScanner = new ChSavedFormDataScanner
 		{
-			Description = string.Format(string.Concat(zl, LocalizedStrings.bpf()), new object[0]),
+			Description = string.Format(string.Concat(zl, LocalizedStrings.Text058()), new object[0]),
 			ImageIndex = 1
 		};
 		ChSavedPasswordsScanner = new ChSavedPasswordsScanner
 		{
-			Description = string.Format(string.Concat(zl, LocalizedStrings.bpg()), new object[0]),
+			Description = string.Format(string.Concat(zl, LocalizedStrings.Text059()), new object[0]),
 			ImageIndex = 1
 		};
 		ChCompactDatabaseScanner = new ChCompactDatabaseScanner
 		{
-			Description = string.Format(string.Concat(zl, LocalizedStrings.bnp()), new object[0]),
+			Description = string.Format(string.Concat(zl, LocalizedStrings.Text016()), new object[0]),
 			ImageIndex = 1
 		};
 		AppAdobeAcrobatScanner = new AppAdobeAcrobatScanner
 		{
-			Description = string.Format(string.Concat(zm, LocalizedStrings.bnb()), new object[0]),
+			Description = string.Format(string.Concat(zm, LocalizedStrings.Text002()), new object[0]),
 			ImageIndex = 9
 		};
-		// The Acrobat and Reader tasks share localized text bnb and differ only by the class that
+		// The Acrobat and Reader tasks share localized text Text002 and differ only by the class that
 		// does the work. Giving one of them its own wording needs a separate string.
 		AppAdobeReaderScanner = new AppAdobeReaderScanner
 		{
-			Description = string.Format(string.Concat(zm, LocalizedStrings.bnb()), new object[0]),
+			Description = string.Format(string.Concat(zm, LocalizedStrings.Text002()), new object[0]),
 			ImageIndex = 9
 		};
 		AppOfficePictureManScanner = new AppOfficePictureManScanner
 		{
-			Description = string.Format(string.Concat(zm, LocalizedStrings.bol()), new object[0]),
+			Description = string.Format(string.Concat(zm, LocalizedStrings.Text038()), new object[0]),
 			ImageIndex = 9
 		};
 		AppNotepadPlusScanner = new AppNotepadPlusScanner
 		{
-			Description = string.Format(string.Concat(zm, LocalizedStrings.bot()), new object[0]),
+			Description = string.Format(string.Concat(zm, LocalizedStrings.Text046()), new object[0]),
 			ImageIndex = 9
 		};
 		AppOfficeScanner = new AppOfficeScanner
 		{
-			Description = string.Format(string.Concat(zm, LocalizedStrings.bok()), new object[0]),
+			Description = string.Format(string.Concat(zm, LocalizedStrings.Text037()), new object[0]),
 			ImageIndex = 9
 		};
 		AppPaintDotNetScanner = new AppPaintDotNetScanner
 		{
-			Description = string.Format(string.Concat(zm, LocalizedStrings.box()), new object[0]),
+			Description = string.Format(string.Concat(zm, LocalizedStrings.Text050()), new object[0]),
 			ImageIndex = 9
 		};
 		InternetOoVooScanner = new InternetOoVooScanner
 		{
-			Description = string.Format(string.Concat(zn, LocalizedStrings.bov()), new object[0]),
+			Description = string.Format(string.Concat(zn, LocalizedStrings.Text048()), new object[0]),
 			ImageIndex = 8
 		};
 		InternetSkypeScanner = new InternetSkypeScanner
 		{
-			Description = string.Format(string.Concat(zn, LocalizedStrings.bpl()), new object[0]),
+			Description = string.Format(string.Concat(zn, LocalizedStrings.Text064()), new object[0]),
 			ImageIndex = 8
 		};
 		InternetMicroTorrentScanner = new InternetMicroTorrentScanner
 		{
-			Description = string.Format(string.Concat(zn, LocalizedStrings.bpt()), new object[0]),
+			Description = string.Format(string.Concat(zn, LocalizedStrings.Text072()), new object[0]),
 			ImageIndex = 8
 		};
 		InternetYahooMsgScanner = new InternetYahooMsgScanner
 		{
-			Description = string.Format(string.Concat(zn, LocalizedStrings.bqd()), new object[0]),
+			Description = string.Format(string.Concat(zn, LocalizedStrings.Text082()), new object[0]),
 			ImageIndex = 8
 		};
 		InternetYahooToolbarScanner = new InternetYahooToolbarScanner
 		{
-			Description = string.Format(string.Concat(zn, LocalizedStrings.bqe()), new object[0]),
+			Description = string.Format(string.Concat(zn, LocalizedStrings.Text083()), new object[0]),
 			ImageIndex = 8
 		};
 		// The Flash task is named as multimedia and shares prefix zo and icon 6 with Silverlight
 		// and the Windows Media tasks, even though those class names start with App.
 		MmediaAdobeFlashScanner = new MmediaAdobeFlashScanner
 		{
-			Description = string.Format(string.Concat(zo, LocalizedStrings.bnc()), new object[0]),
+			Description = string.Format(string.Concat(zo, LocalizedStrings.Text003()), new object[0]),
 			ImageIndex = 6
 		};
 		AppSilverlightScanner = new AppSilverlightScanner
 		{
-			Description = string.Format(string.Concat(zo, LocalizedStrings.boj()), new object[0]),
+			Description = string.Format(string.Concat(zo, LocalizedStrings.Text036()), new object[0]),
 			ImageIndex = 6
 		};
 		AppWinMediaCenterScanner = new AppWinMediaCenterScanner
 		{
-			Description = string.Format(string.Concat(zo, LocalizedStrings.bqa()), new object[0]),
+			Description = string.Format(string.Concat(zo, LocalizedStrings.Text079()), new object[0]),
 			ImageIndex = 6
 		};
 		AppWinMediaPlayerScanner = new AppWinMediaPlayerScanner
 		{
-			Description = string.Format(string.Concat(zo, LocalizedStrings.bqb()), new object[0]),
+			Description = string.Format(string.Concat(zo, LocalizedStrings.Text080()), new object[0]),
 			ImageIndex = 6
 		};
 		App7zipScanner = new App7zipScanner
 		{
-			Description = string.Format(string.Concat(zp, LocalizedStrings.bna()), new object[0]),
+			Description = string.Format(string.Concat(zp, LocalizedStrings.Text001()), new object[0]),
 			ImageIndex = 7
 		};
 		AppTeamViewerScanner = new AppTeamViewerScanner
 		{
-			Description = string.Format(string.Concat(zp, LocalizedStrings.bpo()), new object[0]),
+			Description = string.Format(string.Concat(zp, LocalizedStrings.Text067()), new object[0]),
 			ImageIndex = 7
 		};
 		AppWindowsDefenderScanner = new AppWindowsDefenderScanner
 		{
-			Description = string.Format(string.Concat(zp, LocalizedStrings.bpv()), new object[0]),
+			Description = string.Format(string.Concat(zp, LocalizedStrings.Text074()), new object[0]),
 			ImageIndex = 7
 		};
 		WinPaintScanner = new WinPaintScanner
 		{
-			Description = string.Format(string.Concat(zq, LocalizedStrings.bom()), new object[0]),
+			Description = string.Format(string.Concat(zq, LocalizedStrings.Text039()), new object[0]),
 			ImageIndex = 10
 		};
 		WinSearchScanner = new WinSearchScanner
 		{
-			Description = string.Format(string.Concat(zq, LocalizedStrings.bon()), new object[0]),
+			Description = string.Format(string.Concat(zq, LocalizedStrings.Text040()), new object[0]),
 			ImageIndex = 10
 		};
 		WinWordpadScanner = new WinWordpadScanner
 		{
-			Description = string.Format(string.Concat(zq, LocalizedStrings.boo()), new object[0]),
+			Description = string.Format(string.Concat(zq, LocalizedStrings.Text041()), new object[0]),
 			ImageIndex = 10
 		};
 		WinRegeditScanner = new WinRegeditScanner
 		{
-			Description = string.Format(string.Concat(zq, LocalizedStrings.boz()), new object[0]),
+			Description = string.Format(string.Concat(zq, LocalizedStrings.Text052()), new object[0]),
 			ImageIndex = 10
 		};
 		WinRemoteDesktopScanner = new WinRemoteDesktopScanner
 		{
-			Description = string.Format(string.Concat(zq, LocalizedStrings.bpa()), new object[0]),
+			Description = string.Format(string.Concat(zq, LocalizedStrings.Text053()), new object[0]),
 			ImageIndex = 10
 		};
 		SelectedLevelClick = null;
