@@ -1,0 +1,15 @@
+using System.Windows.Forms;
+
+/// <summary>
+/// The scan progress bar.
+/// </summary>
+internal sealed class ScanProgressTracker : ProgressBar
+{
+	/// <summary>
+	/// Sets the bar's position; 0 empties it.
+	/// </summary>
+	internal void ho(int position)
+	{
+		Value = position;
+	}
+}
