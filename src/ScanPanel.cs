@@ -456,6 +456,28 @@ public sealed partial class ScanPanel : UserControl
 
 	private bool busy;
 
+	private static readonly string zg = "01 ";
+
+	private static readonly string zh = "02 ";
+
+	private static readonly string zi = "03 ";
+
+	private static readonly string zj = "04 ";
+
+	private static readonly string zk = "05 ";
+
+	private static readonly string zl = "06 ";
+
+	private static readonly string zm = "07 ";
+
+	private static readonly string zn = "08 ";
+
+	private static readonly string zo = "09 ";
+
+	private static readonly string zp = "10 ";
+
+	private static readonly string zq = "11 ";
+
 	/// <summary>
 	/// Builds one task object for every cleanup entry, then the controls, then the list font for
 	/// the current interface language. The task objects exist before any control is created, so
@@ -921,5 +943,133 @@ public sealed partial class ScanPanel : UserControl
 				}
 			}
 		}
+	}
+
+	private void ajs()
+	{
+		ShowMessagesCheckBox.CheckedChanged += ajt;
+	}
+
+	/// <summary>
+	/// Shows the wipe message controls while the show-messages box is ticked.
+	/// </summary>
+	private void ajt(object sender, EventArgs e)
+	{
+		bool show = ShowMessagesCheckBox.Checked;
+		WipeMessagebox.Visible = show;
+		WipeMessageProgress.Visible = show;
+		WipeWait.Visible = show;
+	}
+
+	private void ajv()
+	{
+		InternetCacheExecCB.Text = IeTmpInternetFileScanner.Description;
+		InternetHistoryExecCB.Text = IeHistoryScanner.Description;
+		CookieExecCB.Text = IeCookieScanner.Description;
+		RecentlyTypedExecCB.Text = IeRecentlyTypedUrlScanner.Description;
+		IndexFilesExecCB.Text = IeIndexFilesScanner.Description;
+		DownloadHistoryExecCB.Text = IeDownloadScanner.Description;
+		AutocompleteHistoryExecCB.Text = IeAutocompleteHistoryScanner.Description;
+		SavedPasswordExecCB.Text = IeSavedPasswordScanner.Description;
+	}
+
+	private void ajw()
+	{
+		RecentDocumentsExecCB.Text = ExplorerRecentScanner.Description;
+		AppRecentExecCB.Text = ExplorerRunScanner.Description;
+		FileMRUExecCB.Text = ExplorerMRUScanner.Description;
+		ThumbCacheExecCB.Text = ExplorerThumbCacheScanner.Description;
+		NetworkPasswordExecCB.Text = ExplorerNetworkCredentialScanner.Description;
+	}
+
+	private void ajx()
+	{
+		RecycleBinExecCB.Text = SysRecycleScanner.Description;
+		TempFilesExecCB.Text = SysTempScanner.Description;
+		ClipboardExecCB.Text = SysClipboardScanner.Description;
+		MemoryDumpExecCB.Text = SysMemoryDumpScanner.Description;
+		ChkFileExecCB.Text = SysChkScanner.Description;
+		SystemLogExecCB.Text = SysLogScanner.Description;
+		WindowsErrorLogsExecCB.Text = SysWinErrorScanner.Description;
+		DnsCacheExecCB.Text = SysDNSScanner.Description;
+		FontCacheExecCB.Text = SysFontCacheScanner.Description;
+		StartMenuShortcutsExecCB.Text = SysStartMenuShortcutsScanner.Description;
+		DesktopShortcutsExecCB.Text = SysDesktopShortcutsScanner.Description;
+	}
+
+	private void ajy()
+	{
+		AdvancedEventLogsExecCB.Text = AdvancedEventLogScanner.Description;
+		AdvancedEnvironmentPathExecCB.Text = AdvancedEnvironmentPathScanner.Description;
+		AdvancedWipeFreeSpaceExecCB.Text = AdvancedWipeFreeSpace.Description;
+		AdvancedIISLogsExecCB.Text = AdvancedIISLogScanner.Description;
+	}
+
+	private void ajz()
+	{
+		FfInternetCacheExecCB.Text = FfInternetCacheScanner.Description;
+		FfInternetHistoryExecCB.Text = FfInternetHistoryScanner.Description;
+		FfCookieExecCB.Text = FfCookieScanner.Description;
+		FfDownloadHistoryExecCB.Text = FfDownloadHistoryScanner.Description;
+		FfSessionExecCB.Text = FfSessionScanner.Description;
+		FfSitePreferencesExecCB.Text = FfSitePreferenciesScanner.Description;
+		FfSavedFormInfoExecCB.Text = FfSavedFormInfoScanner.Description;
+		FfSavedPasswordExecCB.Text = FfSavedPasswordScanner.Description;
+		FfCompactDatabaseExecCB.Text = FfCompactDatabaseScanner.Description;
+	}
+
+	private void aka()
+	{
+		ChInternetCacheExecCB.Text = ChInternetCacheScanner.Description;
+		ChInternetHistoryExecCB.Text = ChInternetHistoryScanner.Description;
+		ChCookieExecCB.Text = ChCookieScanner.Description;
+		ChDownloadHistoryExecCB.Text = ChDownloadHistoryScanner.Description;
+		ChSessionExecCB.Text = ChSessionScanner.Description;
+		ChDownloadExecCB.Text = ChDownloadScanner.Description;
+		ChSavedFormDataExecCB.Text = ChSavedFormDataScanner.Description;
+		ChSavedPasswordsExecCB.Text = ChSavedPasswordsScanner.Description;
+	}
+
+	private void akb()
+	{
+		AppAdobeAcrobatExecCB.Text = AppAdobeAcrobatScanner.Description;
+		AppAdobeReaderExecCB.Text = AppAdobeReaderScanner.Description;
+		AppOfficePictureManagerExecCB.Text = AppOfficePictureManScanner.Description;
+		AppNotepadPlusExecCB.Text = AppNotepadPlusScanner.Description;
+		AppOfficeExecCB.Text = AppOfficeScanner.Description;
+		AppPaintNetExecCB.Text = AppPaintDotNetScanner.Description;
+	}
+
+	private void akc()
+	{
+		InternetOoVooExecCB.Text = InternetOoVooScanner.Description;
+		InternetSkypeExecCB.Text = InternetSkypeScanner.Description;
+		InternetMicroTorrentExecCB.Text = InternetMicroTorrentScanner.Description;
+		InternetYahooMessengerExecCB.Text = InternetYahooMsgScanner.Description;
+		InternetYahooToolbarExecCB.Text = InternetYahooToolbarScanner.Description;
+	}
+
+	private void akd()
+	{
+		MmediaAdobeFlashExecCB.Text = MmediaAdobeFlashScanner.Description;
+		AppSilverlightExecCB.Text = AppSilverlightScanner.Description;
+		AppWinMediaCenterExecCB.Text = AppWinMediaCenterScanner.Description;
+		AppWinMediaPlayerExecCB.Text = AppWinMediaPlayerScanner.Description;
+	}
+
+	private void ake()
+	{
+		App7zipExecCB.Text = App7zipScanner.Description;
+		AppTeamViewerExecCB.Text = AppTeamViewerScanner.Description;
+		AppWindowsDefenderExecCB.Text = AppWindowsDefenderScanner.Description;
+	}
+
+	private void akf()
+	{
+		WinPaintExecCB.Text = WinPaintScanner.Description;
+		WinSearchExecCB.Text = WinSearchScanner.Description;
+		WinWordpadExecCB.Text = WinWordpadScanner.Description;
+		WinRegeditExecCB.Text = WinRegeditScanner.Description;
+		WinRemoteDesktopExecCB.Text = WinRemoteDesktopScanner.Description;
 	}
 }
