@@ -3,7 +3,7 @@ partial class ScanPanel
 	/// <summary>
 	/// Creates the panel's controls.
 	/// </summary>
-	private void akk()
+	private void InitializeComponent()
 	{
 		this.components = new System.ComponentModel.Container();
 		this.imageList = new System.Windows.Forms.ImageList(this.components);

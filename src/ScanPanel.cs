@@ -859,7 +859,7 @@ public sealed partial class ScanPanel : UserControl
 		components = null;
 		// The lines after this call use imageList, scannerListPanel, scanProgressTracker and other
 		// control fields that nothing above assigns, so this call has to stay ahead of them.
-		akk();
+		InitializeComponent();
 		// Images.Add with a key appends after the images already in the list, so existing indexes
 		// keep their meaning. These two entries are reached by their keys, not by position.
 		imageList.Images.Add(StringResolver.cat(25955783), (Image)ImageResources.azp());
