@@ -878,7 +878,7 @@ public sealed partial class ScanPanel : UserControl
 		WipeMessageProgress.BringToFront();
 		WipeMessagebox.BringToFront();
 		WipeWait.BringToFront();
-		ajs();
+		AttachShowMessagesHandler();
 		ajv();
 		ajw();
 		ajx();
@@ -945,15 +945,15 @@ public sealed partial class ScanPanel : UserControl
 		}
 	}
 
-	private void ajs()
+	private void AttachShowMessagesHandler()
 	{
-		ShowMessagesCheckBox.CheckedChanged += ajt;
+		ShowMessagesCheckBox.CheckedChanged += ShowMessagesCheckBox_CheckedChanged;
 	}
 
 	/// <summary>
 	/// Shows the wipe message controls while the show-messages box is ticked.
 	/// </summary>
-	private void ajt(object sender, EventArgs e)
+	private void ShowMessagesCheckBox_CheckedChanged(object sender, EventArgs e)
 	{
 		bool show = ShowMessagesCheckBox.Checked;
 		WipeMessagebox.Visible = show;
