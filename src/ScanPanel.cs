@@ -456,27 +456,27 @@ public sealed partial class ScanPanel : UserControl
 
 	private bool busy;
 
-	private static readonly string zg = "01 ";
+	private static readonly string IEPrefix = "01 ";
 
-	private static readonly string zh = "02 ";
+	private static readonly string ExplorerPrefix = "02 ";
 
-	private static readonly string zi = "03 ";
+	private static readonly string SystemPrefix = "03 ";
 
-	private static readonly string zj = "04 ";
+	private static readonly string AdvancedPrefix = "04 ";
 
-	private static readonly string zk = "05 ";
+	private static readonly string FirefoxPrefix = "05 ";
 
-	private static readonly string zl = "06 ";
+	private static readonly string ChromePrefix = "06 ";
 
-	private static readonly string zm = "07 ";
+	private static readonly string InstalledProgramsPrefix = "07 ";
 
-	private static readonly string zn = "08 ";
+	private static readonly string InternetProgramsPrefix = "08 ";
 
-	private static readonly string zo = "09 ";
+	private static readonly string MultimediaProgramsPrefix = "09 ";
 
-	private static readonly string zp = "10 ";
+	private static readonly string ArchivingAndTransferringPrefix = "10 ";
 
-	private static readonly string zq = "11 ";
+	private static readonly string WindowsProgramsPrefix = "11 ";
 
 	/// <summary>
 	/// Builds one task object for every cleanup entry, then the controls, then the list font for
@@ -492,156 +492,156 @@ public sealed partial class ScanPanel : UserControl
 		// prefix and index so it sorts and looks like its neighbours.
 		IeTmpInternetFileScanner = new IeTmpInternetFileScanner
 		{
-			Description = string.Format(string.Concat(zg, LocalizedStrings.Text068()), new object[0]),
+			Description = string.Format(string.Concat(IEPrefix, LocalizedStrings.Text068()), new object[0]),
 			ImageIndex = 3
 		};
 		IeHistoryScanner = new IeHistoryScanner
 		{
-			Description = string.Format(string.Concat(zg, LocalizedStrings.Text027()), new object[0]),
+			Description = string.Format(string.Concat(IEPrefix, LocalizedStrings.Text027()), new object[0]),
 			ImageIndex = 3
 		};
 		IeCookieScanner = new IeCookieScanner
 		{
-			Description = string.Format(string.Concat(zg, LocalizedStrings.Text017()), new object[0]),
+			Description = string.Format(string.Concat(IEPrefix, LocalizedStrings.Text017()), new object[0]),
 			ImageIndex = 3
 		};
 		IeRecentlyTypedUrlScanner = new IeRecentlyTypedUrlScanner
 		{
-			Description = string.Format(string.Concat(zg, LocalizedStrings.Text051()), new object[0]),
+			Description = string.Format(string.Concat(IEPrefix, LocalizedStrings.Text051()), new object[0]),
 			ImageIndex = 3
 		};
 		IeIndexFilesScanner = new IeIndexFilesScanner
 		{
-			Description = string.Format(string.Concat(zg, LocalizedStrings.Text029()), new object[0]),
+			Description = string.Format(string.Concat(IEPrefix, LocalizedStrings.Text029()), new object[0]),
 			ImageIndex = 3
 		};
 		IeDownloadScanner = new IeDownloadScanner
 		{
-			Description = string.Format(string.Concat(zg, LocalizedStrings.Text034()), new object[0]),
+			Description = string.Format(string.Concat(IEPrefix, LocalizedStrings.Text034()), new object[0]),
 			ImageIndex = 3
 		};
 		IeAutocompleteHistoryScanner = new IeAutocompleteHistoryScanner
 		{
-			Description = string.Format(string.Concat(zg, LocalizedStrings.Text008()), new object[0]),
+			Description = string.Format(string.Concat(IEPrefix, LocalizedStrings.Text008()), new object[0]),
 			ImageIndex = 3
 		};
 		IeSavedPasswordScanner = new IeSavedPasswordScanner
 		{
-			Description = string.Format(string.Concat(zg, LocalizedStrings.Text060()), new object[0]),
+			Description = string.Format(string.Concat(IEPrefix, LocalizedStrings.Text060()), new object[0]),
 			ImageIndex = 3
 		};
 		// Explorer tasks use a different prefix from the IE tasks above, and the change of prefix
 		// together with icon 5 is what sets the two groups apart.
 		ExplorerRecentScanner = new ExplorerRecentScanner
 		{
-			Description = string.Format(string.Concat(zh, LocalizedStrings.Text200()), new object[0]),
+			Description = string.Format(string.Concat(ExplorerPrefix, LocalizedStrings.Text200()), new object[0]),
 			ImageIndex = 5
 		};
 		ExplorerRunScanner = new ExplorerRunScanner
 		{
-			Description = string.Format(string.Concat(zh, LocalizedStrings.Text056()), new object[0]),
+			Description = string.Format(string.Concat(ExplorerPrefix, LocalizedStrings.Text056()), new object[0]),
 			ImageIndex = 5
 		};
 		ExplorerMRUScanner = new ExplorerMRUScanner
 		{
-			Description = string.Format(string.Concat(zh, LocalizedStrings.Text049()), new object[0]),
+			Description = string.Format(string.Concat(ExplorerPrefix, LocalizedStrings.Text049()), new object[0]),
 			ImageIndex = 5
 		};
 		ExplorerThumbCacheScanner = new ExplorerThumbCacheScanner
 		{
-			Description = string.Format(string.Concat(zh, LocalizedStrings.Text069()), new object[0]),
+			Description = string.Format(string.Concat(ExplorerPrefix, LocalizedStrings.Text069()), new object[0]),
 			ImageIndex = 5
 		};
 		ExplorerNetworkCredentialScanner = new ExplorerNetworkCredentialScanner
 		{
-			Description = string.Format(string.Concat(zh, LocalizedStrings.Text044()), new object[0]),
+			Description = string.Format(string.Concat(ExplorerPrefix, LocalizedStrings.Text044()), new object[0]),
 			ImageIndex = 5
 		};
 		SysRecycleScanner = new SysRecycleScanner
 		{
-			Description = string.Format(string.Concat(zi, LocalizedStrings.Text022()), new object[0]),
+			Description = string.Format(string.Concat(SystemPrefix, LocalizedStrings.Text022()), new object[0]),
 			ImageIndex = 0
 		};
 		SysTempScanner = new SysTempScanner
 		{
-			Description = string.Format(string.Concat(zi, LocalizedStrings.Text118()), new object[0]),
+			Description = string.Format(string.Concat(SystemPrefix, LocalizedStrings.Text118()), new object[0]),
 			ImageIndex = 0
 		};
 		SysClipboardScanner = new SysClipboardScanner
 		{
-			Description = string.Format(string.Concat(zi, LocalizedStrings.Text015()), new object[0]),
+			Description = string.Format(string.Concat(SystemPrefix, LocalizedStrings.Text015()), new object[0]),
 			ImageIndex = 0
 		};
 		SysMemoryDumpScanner = new SysMemoryDumpScanner
 		{
-			Description = string.Format(string.Concat(zi, LocalizedStrings.Text035()), new object[0]),
+			Description = string.Format(string.Concat(SystemPrefix, LocalizedStrings.Text035()), new object[0]),
 			ImageIndex = 0
 		};
 		SysChkScanner = new SysChkScanner
 		{
-			Description = string.Format(string.Concat(zi, LocalizedStrings.Text011()), new object[0]),
+			Description = string.Format(string.Concat(SystemPrefix, LocalizedStrings.Text011()), new object[0]),
 			ImageIndex = 0
 		};
 		SysLogScanner = new SysLogScanner
 		{
-			Description = string.Format(string.Concat(zi, LocalizedStrings.Text078()), new object[0]),
+			Description = string.Format(string.Concat(SystemPrefix, LocalizedStrings.Text078()), new object[0]),
 			ImageIndex = 0
 		};
 		SysWinErrorScanner = new SysWinErrorScanner
 		{
-			Description = string.Format(string.Concat(zi, LocalizedStrings.Text075()), new object[0]),
+			Description = string.Format(string.Concat(SystemPrefix, LocalizedStrings.Text075()), new object[0]),
 			ImageIndex = 0
 		};
 		SysDNSScanner = new SysDNSScanner
 		{
-			Description = string.Format(string.Concat(zi, LocalizedStrings.Text020()), new object[0]),
+			Description = string.Format(string.Concat(SystemPrefix, LocalizedStrings.Text020()), new object[0]),
 			ImageIndex = 0
 		};
 		SysFontCacheScanner = new SysFontCacheScanner
 		{
-			Description = string.Format(string.Concat(zi, LocalizedStrings.Text025()), new object[0]),
+			Description = string.Format(string.Concat(SystemPrefix, LocalizedStrings.Text025()), new object[0]),
 			ImageIndex = 0
 		};
 		SysStartMenuShortcutsScanner = new SysStartMenuShortcutsScanner
 		{
-			Description = string.Format(string.Concat(zi, LocalizedStrings.Text065()), new object[0]),
+			Description = string.Format(string.Concat(SystemPrefix, LocalizedStrings.Text065()), new object[0]),
 			ImageIndex = 0
 		};
 		SysDesktopShortcutsScanner = new SysDesktopShortcutsScanner
 		{
-			Description = string.Format(string.Concat(zi, LocalizedStrings.Text018()), new object[0]),
+			Description = string.Format(string.Concat(SystemPrefix, LocalizedStrings.Text018()), new object[0]),
 			ImageIndex = 0
 		};
 		// The four advanced tasks, including the free space wipe, share icon 4 even though the
 		// wipe object's class name does not end in Scanner.
 		AdvancedEventLogScanner = new AdvancedEventLogScanner
 		{
-			Description = string.Format(string.Concat(zj, LocalizedStrings.Text076()), new object[0]),
+			Description = string.Format(string.Concat(AdvancedPrefix, LocalizedStrings.Text076()), new object[0]),
 			ImageIndex = 4
 		};
 		AdvancedEnvironmentPathScanner = new AdvancedEnvironmentPathScanner
 		{
-			Description = string.Format(string.Concat(zj, LocalizedStrings.Text023()), new object[0]),
+			Description = string.Format(string.Concat(AdvancedPrefix, LocalizedStrings.Text023()), new object[0]),
 			ImageIndex = 4
 		};
 		AdvancedWipeFreeSpace = new AdvancedWipeFreeSpace
 		{
-			Description = string.Format(string.Concat(zj, LocalizedStrings.Text081()), new object[0]),
+			Description = string.Format(string.Concat(AdvancedPrefix, LocalizedStrings.Text081()), new object[0]),
 			ImageIndex = 4
 		};
 		AdvancedIISLogScanner = new AdvancedIISLogScanner
 		{
-			Description = string.Format(string.Concat(zj, LocalizedStrings.Text028()), new object[0]),
+			Description = string.Format(string.Concat(AdvancedPrefix, LocalizedStrings.Text028()), new object[0]),
 			ImageIndex = 4
 		};
 		FfInternetCacheScanner = new FfInternetCacheScanner
 		{
-			Description = string.Format(string.Concat(zk, LocalizedStrings.Text031()), new object[0]),
+			Description = string.Format(string.Concat(FirefoxPrefix, LocalizedStrings.Text031()), new object[0]),
 			ImageIndex = 2
 		};
 		FfInternetHistoryScanner = new FfInternetHistoryScanner
 		{
-			Description = string.Format(string.Concat(zk, LocalizedStrings.Text033()), new object[0]),
+			Description = string.Format(string.Concat(FirefoxPrefix, LocalizedStrings.Text033()), new object[0]),
 			ImageIndex = 2
 		};
 		// The IE, Firefox and Chrome cookie tasks all use the same localized text (Text017), so
@@ -650,201 +650,201 @@ public sealed partial class ScanPanel : UserControl
 		// and Chrome tasks.
 		FfCookieScanner = new FfCookieScanner
 		{
-			Description = string.Format(string.Concat(zk, LocalizedStrings.Text017()), new object[0]),
+			Description = string.Format(string.Concat(FirefoxPrefix, LocalizedStrings.Text017()), new object[0]),
 			ImageIndex = 2
 		};
 		FfDownloadHistoryScanner = new FfDownloadHistoryScanner
 		{
-			Description = string.Format(string.Concat(zk, LocalizedStrings.Text021()), new object[0]),
+			Description = string.Format(string.Concat(FirefoxPrefix, LocalizedStrings.Text021()), new object[0]),
 			ImageIndex = 2
 		};
 		FfSessionScanner = new FfSessionScanner
 		{
-			Description = string.Format(string.Concat(zk, LocalizedStrings.Text061()), new object[0]),
+			Description = string.Format(string.Concat(FirefoxPrefix, LocalizedStrings.Text061()), new object[0]),
 			ImageIndex = 2
 		};
 		FfSitePreferenciesScanner = new FfSitePreferenciesScanner
 		{
-			Description = string.Format(string.Concat(zk, LocalizedStrings.Text062()), new object[0]),
+			Description = string.Format(string.Concat(FirefoxPrefix, LocalizedStrings.Text062()), new object[0]),
 			ImageIndex = 2
 		};
 		FfSavedFormInfoScanner = new FfSavedFormInfoScanner
 		{
-			Description = string.Format(string.Concat(zk, LocalizedStrings.Text058()), new object[0]),
+			Description = string.Format(string.Concat(FirefoxPrefix, LocalizedStrings.Text058()), new object[0]),
 			ImageIndex = 2
 		};
 		FfSavedPasswordScanner = new FfSavedPasswordScanner
 		{
-			Description = string.Format(string.Concat(zk, LocalizedStrings.Text059()), new object[0]),
+			Description = string.Format(string.Concat(FirefoxPrefix, LocalizedStrings.Text059()), new object[0]),
 			ImageIndex = 2
 		};
 		FfCompactDatabaseScanner = new FfCompactDatabaseScanner
 		{
-			Description = string.Format(string.Concat(zk, LocalizedStrings.Text016()), new object[0]),
+			Description = string.Format(string.Concat(FirefoxPrefix, LocalizedStrings.Text016()), new object[0]),
 			ImageIndex = 2
 		};
 		ChInternetCacheScanner = new ChInternetCacheScanner
 		{
-			Description = string.Format(string.Concat(zl, LocalizedStrings.Text031()), new object[0]),
+			Description = string.Format(string.Concat(ChromePrefix, LocalizedStrings.Text031()), new object[0]),
 			ImageIndex = 1
 		};
 		ChInternetHistoryScanner = new ChInternetHistoryScanner
 		{
-			Description = string.Format(string.Concat(zl, LocalizedStrings.Text033()), new object[0]),
+			Description = string.Format(string.Concat(ChromePrefix, LocalizedStrings.Text033()), new object[0]),
 			ImageIndex = 1
 		};
 		ChCookieScanner = new ChCookieScanner
 		{
-			Description = string.Format(string.Concat(zl, LocalizedStrings.Text017()), new object[0]),
+			Description = string.Format(string.Concat(ChromePrefix, LocalizedStrings.Text017()), new object[0]),
 			ImageIndex = 1
 		};
 		ChDownloadHistoryScanner = new ChDownloadHistoryScanner
 		{
-			Description = string.Format(string.Concat(zl, LocalizedStrings.Text021()), new object[0]),
+			Description = string.Format(string.Concat(ChromePrefix, LocalizedStrings.Text021()), new object[0]),
 			ImageIndex = 1
 		};
 		ChSessionScanner = new ChSessionScanner
 		{
-			Description = string.Format(string.Concat(zl, LocalizedStrings.Text061()), new object[0]),
+			Description = string.Format(string.Concat(ChromePrefix, LocalizedStrings.Text061()), new object[0]),
 			ImageIndex = 1
 		};
 		ChDownloadScanner = new ChDownloadScanner
 		{
-			Description = string.Format(string.Concat(zl, LocalizedStrings.Text034()), new object[0]),
+			Description = string.Format(string.Concat(ChromePrefix, LocalizedStrings.Text034()), new object[0]),
 			ImageIndex = 1
 		};
 		ChSavedFormDataScanner = new ChSavedFormDataScanner
 		{
-			Description = string.Format(string.Concat(zl, LocalizedStrings.Text058()), new object[0]),
+			Description = string.Format(string.Concat(ChromePrefix, LocalizedStrings.Text058()), new object[0]),
 			ImageIndex = 1
 		};
 		ChSavedPasswordsScanner = new ChSavedPasswordsScanner
 		{
-			Description = string.Format(string.Concat(zl, LocalizedStrings.Text059()), new object[0]),
+			Description = string.Format(string.Concat(ChromePrefix, LocalizedStrings.Text059()), new object[0]),
 			ImageIndex = 1
 		};
 		ChCompactDatabaseScanner = new ChCompactDatabaseScanner
 		{
-			Description = string.Format(string.Concat(zl, LocalizedStrings.Text016()), new object[0]),
+			Description = string.Format(string.Concat(ChromePrefix, LocalizedStrings.Text016()), new object[0]),
 			ImageIndex = 1
 		};
 		AppAdobeAcrobatScanner = new AppAdobeAcrobatScanner
 		{
-			Description = string.Format(string.Concat(zm, LocalizedStrings.Text002()), new object[0]),
+			Description = string.Format(string.Concat(InstalledProgramsPrefix, LocalizedStrings.Text002()), new object[0]),
 			ImageIndex = 9
 		};
 		// The Acrobat and Reader tasks share localized text Text002 and differ only by the class that
 		// does the work. Giving one of them its own wording needs a separate string.
 		AppAdobeReaderScanner = new AppAdobeReaderScanner
 		{
-			Description = string.Format(string.Concat(zm, LocalizedStrings.Text002()), new object[0]),
+			Description = string.Format(string.Concat(InstalledProgramsPrefix, LocalizedStrings.Text002()), new object[0]),
 			ImageIndex = 9
 		};
 		AppOfficePictureManScanner = new AppOfficePictureManScanner
 		{
-			Description = string.Format(string.Concat(zm, LocalizedStrings.Text038()), new object[0]),
+			Description = string.Format(string.Concat(InstalledProgramsPrefix, LocalizedStrings.Text038()), new object[0]),
 			ImageIndex = 9
 		};
 		AppNotepadPlusScanner = new AppNotepadPlusScanner
 		{
-			Description = string.Format(string.Concat(zm, LocalizedStrings.Text046()), new object[0]),
+			Description = string.Format(string.Concat(InstalledProgramsPrefix, LocalizedStrings.Text046()), new object[0]),
 			ImageIndex = 9
 		};
 		AppOfficeScanner = new AppOfficeScanner
 		{
-			Description = string.Format(string.Concat(zm, LocalizedStrings.Text037()), new object[0]),
+			Description = string.Format(string.Concat(InstalledProgramsPrefix, LocalizedStrings.Text037()), new object[0]),
 			ImageIndex = 9
 		};
 		AppPaintDotNetScanner = new AppPaintDotNetScanner
 		{
-			Description = string.Format(string.Concat(zm, LocalizedStrings.Text050()), new object[0]),
+			Description = string.Format(string.Concat(InstalledProgramsPrefix, LocalizedStrings.Text050()), new object[0]),
 			ImageIndex = 9
 		};
 		InternetOoVooScanner = new InternetOoVooScanner
 		{
-			Description = string.Format(string.Concat(zn, LocalizedStrings.Text048()), new object[0]),
+			Description = string.Format(string.Concat(InternetProgramsPrefix, LocalizedStrings.Text048()), new object[0]),
 			ImageIndex = 8
 		};
 		InternetSkypeScanner = new InternetSkypeScanner
 		{
-			Description = string.Format(string.Concat(zn, LocalizedStrings.Text064()), new object[0]),
+			Description = string.Format(string.Concat(InternetProgramsPrefix, LocalizedStrings.Text064()), new object[0]),
 			ImageIndex = 8
 		};
 		InternetMicroTorrentScanner = new InternetMicroTorrentScanner
 		{
-			Description = string.Format(string.Concat(zn, LocalizedStrings.Text072()), new object[0]),
+			Description = string.Format(string.Concat(InternetProgramsPrefix, LocalizedStrings.Text072()), new object[0]),
 			ImageIndex = 8
 		};
 		InternetYahooMsgScanner = new InternetYahooMsgScanner
 		{
-			Description = string.Format(string.Concat(zn, LocalizedStrings.Text082()), new object[0]),
+			Description = string.Format(string.Concat(InternetProgramsPrefix, LocalizedStrings.Text082()), new object[0]),
 			ImageIndex = 8
 		};
 		InternetYahooToolbarScanner = new InternetYahooToolbarScanner
 		{
-			Description = string.Format(string.Concat(zn, LocalizedStrings.Text083()), new object[0]),
+			Description = string.Format(string.Concat(InternetProgramsPrefix, LocalizedStrings.Text083()), new object[0]),
 			ImageIndex = 8
 		};
-		// The Flash task is named as multimedia and shares prefix zo and icon 6 with Silverlight
-		// and the Windows Media tasks, even though those class names start with App.
+		// The Flash task is named as multimedia and shares MultimediaProgramsPrefix and icon 6 with
+		// Silverlight and the Windows Media tasks, even though those class names start with App.
 		MmediaAdobeFlashScanner = new MmediaAdobeFlashScanner
 		{
-			Description = string.Format(string.Concat(zo, LocalizedStrings.Text003()), new object[0]),
+			Description = string.Format(string.Concat(MultimediaProgramsPrefix, LocalizedStrings.Text003()), new object[0]),
 			ImageIndex = 6
 		};
 		AppSilverlightScanner = new AppSilverlightScanner
 		{
-			Description = string.Format(string.Concat(zo, LocalizedStrings.Text036()), new object[0]),
+			Description = string.Format(string.Concat(MultimediaProgramsPrefix, LocalizedStrings.Text036()), new object[0]),
 			ImageIndex = 6
 		};
 		AppWinMediaCenterScanner = new AppWinMediaCenterScanner
 		{
-			Description = string.Format(string.Concat(zo, LocalizedStrings.Text079()), new object[0]),
+			Description = string.Format(string.Concat(MultimediaProgramsPrefix, LocalizedStrings.Text079()), new object[0]),
 			ImageIndex = 6
 		};
 		AppWinMediaPlayerScanner = new AppWinMediaPlayerScanner
 		{
-			Description = string.Format(string.Concat(zo, LocalizedStrings.Text080()), new object[0]),
+			Description = string.Format(string.Concat(MultimediaProgramsPrefix, LocalizedStrings.Text080()), new object[0]),
 			ImageIndex = 6
 		};
 		App7zipScanner = new App7zipScanner
 		{
-			Description = string.Format(string.Concat(zp, LocalizedStrings.Text001()), new object[0]),
+			Description = string.Format(string.Concat(ArchivingAndTransferringPrefix, LocalizedStrings.Text001()), new object[0]),
 			ImageIndex = 7
 		};
 		AppTeamViewerScanner = new AppTeamViewerScanner
 		{
-			Description = string.Format(string.Concat(zp, LocalizedStrings.Text067()), new object[0]),
+			Description = string.Format(string.Concat(ArchivingAndTransferringPrefix, LocalizedStrings.Text067()), new object[0]),
 			ImageIndex = 7
 		};
 		AppWindowsDefenderScanner = new AppWindowsDefenderScanner
 		{
-			Description = string.Format(string.Concat(zp, LocalizedStrings.Text074()), new object[0]),
+			Description = string.Format(string.Concat(ArchivingAndTransferringPrefix, LocalizedStrings.Text074()), new object[0]),
 			ImageIndex = 7
 		};
 		WinPaintScanner = new WinPaintScanner
 		{
-			Description = string.Format(string.Concat(zq, LocalizedStrings.Text039()), new object[0]),
+			Description = string.Format(string.Concat(WindowsProgramsPrefix, LocalizedStrings.Text039()), new object[0]),
 			ImageIndex = 10
 		};
 		WinSearchScanner = new WinSearchScanner
 		{
-			Description = string.Format(string.Concat(zq, LocalizedStrings.Text040()), new object[0]),
+			Description = string.Format(string.Concat(WindowsProgramsPrefix, LocalizedStrings.Text040()), new object[0]),
 			ImageIndex = 10
 		};
 		WinWordpadScanner = new WinWordpadScanner
 		{
-			Description = string.Format(string.Concat(zq, LocalizedStrings.Text041()), new object[0]),
+			Description = string.Format(string.Concat(WindowsProgramsPrefix, LocalizedStrings.Text041()), new object[0]),
 			ImageIndex = 10
 		};
 		WinRegeditScanner = new WinRegeditScanner
 		{
-			Description = string.Format(string.Concat(zq, LocalizedStrings.Text052()), new object[0]),
+			Description = string.Format(string.Concat(WindowsProgramsPrefix, LocalizedStrings.Text052()), new object[0]),
 			ImageIndex = 10
 		};
 		WinRemoteDesktopScanner = new WinRemoteDesktopScanner
 		{
-			Description = string.Format(string.Concat(zq, LocalizedStrings.Text053()), new object[0]),
+			Description = string.Format(string.Concat(WindowsProgramsPrefix, LocalizedStrings.Text053()), new object[0]),
 			ImageIndex = 10
 		};
 		SelectedLevelClick = null;
