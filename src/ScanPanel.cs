@@ -879,17 +879,17 @@ public sealed partial class ScanPanel : UserControl
 		WipeMessagebox.BringToFront();
 		WipeWait.BringToFront();
 		AttachShowMessagesHandler();
-		ajv();
-		ajw();
-		ajx();
-		ajy();
-		ajz();
-		aka();
-		akb();
-		akc();
-		akd();
-		ake();
-		akf();
+		SetIECheckBoxTexts();
+		SetExplorerCheckBoxTexts();
+		SetSystemCheckBoxTexts();
+		SetAdvancedCheckBoxTexts();
+		SetFirefoxCheckBoxTexts();
+		SetChromeCheckBoxTexts();
+		SetInstalledProgramsCheckBoxTexts();
+		SetInternetProgramsCheckBoxTexts();
+		SetMultimediaProgramsCheckBoxTexts();
+		SetArchivingAndTransferringCheckBoxTexts();
+		SetWindowsProgramsCheckBoxTexts();
 		// Unchecked is the starting state, so any handler tied to this box starts from the
 		// messages being off.
 		ShowMessagesCheckBox.Checked = false;
@@ -961,7 +961,7 @@ public sealed partial class ScanPanel : UserControl
 		WipeWait.Visible = show;
 	}
 
-	private void ajv()
+	private void SetIECheckBoxTexts()
 	{
 		InternetCacheExecCB.Text = IeTmpInternetFileScanner.Description;
 		InternetHistoryExecCB.Text = IeHistoryScanner.Description;
@@ -973,7 +973,7 @@ public sealed partial class ScanPanel : UserControl
 		SavedPasswordExecCB.Text = IeSavedPasswordScanner.Description;
 	}
 
-	private void ajw()
+	private void SetExplorerCheckBoxTexts()
 	{
 		RecentDocumentsExecCB.Text = ExplorerRecentScanner.Description;
 		AppRecentExecCB.Text = ExplorerRunScanner.Description;
@@ -982,7 +982,7 @@ public sealed partial class ScanPanel : UserControl
 		NetworkPasswordExecCB.Text = ExplorerNetworkCredentialScanner.Description;
 	}
 
-	private void ajx()
+	private void SetSystemCheckBoxTexts()
 	{
 		RecycleBinExecCB.Text = SysRecycleScanner.Description;
 		TempFilesExecCB.Text = SysTempScanner.Description;
@@ -997,7 +997,7 @@ public sealed partial class ScanPanel : UserControl
 		DesktopShortcutsExecCB.Text = SysDesktopShortcutsScanner.Description;
 	}
 
-	private void ajy()
+	private void SetAdvancedCheckBoxTexts()
 	{
 		AdvancedEventLogsExecCB.Text = AdvancedEventLogScanner.Description;
 		AdvancedEnvironmentPathExecCB.Text = AdvancedEnvironmentPathScanner.Description;
@@ -1005,7 +1005,7 @@ public sealed partial class ScanPanel : UserControl
 		AdvancedIISLogsExecCB.Text = AdvancedIISLogScanner.Description;
 	}
 
-	private void ajz()
+	private void SetFirefoxCheckBoxTexts()
 	{
 		FfInternetCacheExecCB.Text = FfInternetCacheScanner.Description;
 		FfInternetHistoryExecCB.Text = FfInternetHistoryScanner.Description;
@@ -1018,7 +1018,7 @@ public sealed partial class ScanPanel : UserControl
 		FfCompactDatabaseExecCB.Text = FfCompactDatabaseScanner.Description;
 	}
 
-	private void aka()
+	private void SetChromeCheckBoxTexts()
 	{
 		ChInternetCacheExecCB.Text = ChInternetCacheScanner.Description;
 		ChInternetHistoryExecCB.Text = ChInternetHistoryScanner.Description;
@@ -1030,7 +1030,7 @@ public sealed partial class ScanPanel : UserControl
 		ChSavedPasswordsExecCB.Text = ChSavedPasswordsScanner.Description;
 	}
 
-	private void akb()
+	private void SetInstalledProgramsCheckBoxTexts()
 	{
 		AppAdobeAcrobatExecCB.Text = AppAdobeAcrobatScanner.Description;
 		AppAdobeReaderExecCB.Text = AppAdobeReaderScanner.Description;
@@ -1040,7 +1040,7 @@ public sealed partial class ScanPanel : UserControl
 		AppPaintNetExecCB.Text = AppPaintDotNetScanner.Description;
 	}
 
-	private void akc()
+	private void SetInternetProgramsCheckBoxTexts()
 	{
 		InternetOoVooExecCB.Text = InternetOoVooScanner.Description;
 		InternetSkypeExecCB.Text = InternetSkypeScanner.Description;
@@ -1049,7 +1049,7 @@ public sealed partial class ScanPanel : UserControl
 		InternetYahooToolbarExecCB.Text = InternetYahooToolbarScanner.Description;
 	}
 
-	private void akd()
+	private void SetMultimediaProgramsCheckBoxTexts()
 	{
 		MmediaAdobeFlashExecCB.Text = MmediaAdobeFlashScanner.Description;
 		AppSilverlightExecCB.Text = AppSilverlightScanner.Description;
@@ -1057,14 +1057,14 @@ public sealed partial class ScanPanel : UserControl
 		AppWinMediaPlayerExecCB.Text = AppWinMediaPlayerScanner.Description;
 	}
 
-	private void ake()
+	private void SetArchivingAndTransferringCheckBoxTexts()
 	{
 		App7zipExecCB.Text = App7zipScanner.Description;
 		AppTeamViewerExecCB.Text = AppTeamViewerScanner.Description;
 		AppWindowsDefenderExecCB.Text = AppWindowsDefenderScanner.Description;
 	}
 
-	private void akf()
+	private void SetWindowsProgramsCheckBoxTexts()
 	{
 		WinPaintExecCB.Text = WinPaintScanner.Description;
 		WinSearchExecCB.Text = WinSearchScanner.Description;
