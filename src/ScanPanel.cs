@@ -869,7 +869,7 @@ public sealed partial class ScanPanel : UserControl
 		// ScrollProperties.Value has to stay between Minimum and Maximum or its setter throws.
 		// Value is set to 0 first, which fits any range, and the range is widened after.
 		scannerListPanel.VerticalScroll.Maximum = 100;
-		scanProgressTracker.ho(0);
+		scanProgressTracker.SetPosition(0);
 		// BringToFront raises each control above its siblings in turn, so the last call wins.
 		// WipeWait ends on top, then WipeMessagebox, then WipeMessageProgress, with
 		// ShowHideMessages lowest of the four. Reordering these calls changes which one covers the

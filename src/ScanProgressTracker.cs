@@ -8,7 +8,7 @@ internal sealed class ScanProgressTracker : ProgressBar
 	/// <summary>
 	/// Sets the bar's position; 0 empties it.
 	/// </summary>
-	internal void ho(int position)
+	internal void SetPosition(int position)
 	{
 		Value = position;
 	}
