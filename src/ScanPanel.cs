@@ -492,156 +492,156 @@ public sealed partial class ScanPanel : UserControl
 		// prefix and index so it sorts and looks like its neighbours.
 		IeTmpInternetFileScanner = new IeTmpInternetFileScanner
 		{
-			Description = string.Format(string.Concat(IEPrefix, LocalizedStrings.Text068()), new object[0]),
+			Description = string.Format(IEPrefix + LocalizedStrings.Text068()),
 			ImageIndex = 3
 		};
 		IeHistoryScanner = new IeHistoryScanner
 		{
-			Description = string.Format(string.Concat(IEPrefix, LocalizedStrings.Text027()), new object[0]),
+			Description = string.Format(IEPrefix + LocalizedStrings.Text027()),
 			ImageIndex = 3
 		};
 		IeCookieScanner = new IeCookieScanner
 		{
-			Description = string.Format(string.Concat(IEPrefix, LocalizedStrings.Text017()), new object[0]),
+			Description = string.Format(IEPrefix + LocalizedStrings.Text017()),
 			ImageIndex = 3
 		};
 		IeRecentlyTypedUrlScanner = new IeRecentlyTypedUrlScanner
 		{
-			Description = string.Format(string.Concat(IEPrefix, LocalizedStrings.Text051()), new object[0]),
+			Description = string.Format(IEPrefix + LocalizedStrings.Text051()),
 			ImageIndex = 3
 		};
 		IeIndexFilesScanner = new IeIndexFilesScanner
 		{
-			Description = string.Format(string.Concat(IEPrefix, LocalizedStrings.Text029()), new object[0]),
+			Description = string.Format(IEPrefix + LocalizedStrings.Text029()),
 			ImageIndex = 3
 		};
 		IeDownloadScanner = new IeDownloadScanner
 		{
-			Description = string.Format(string.Concat(IEPrefix, LocalizedStrings.Text034()), new object[0]),
+			Description = string.Format(IEPrefix + LocalizedStrings.Text034()),
 			ImageIndex = 3
 		};
 		IeAutocompleteHistoryScanner = new IeAutocompleteHistoryScanner
 		{
-			Description = string.Format(string.Concat(IEPrefix, LocalizedStrings.Text008()), new object[0]),
+			Description = string.Format(IEPrefix + LocalizedStrings.Text008()),
 			ImageIndex = 3
 		};
 		IeSavedPasswordScanner = new IeSavedPasswordScanner
 		{
-			Description = string.Format(string.Concat(IEPrefix, LocalizedStrings.Text060()), new object[0]),
+			Description = string.Format(IEPrefix + LocalizedStrings.Text060()),
 			ImageIndex = 3
 		};
 		// Explorer tasks use a different prefix from the IE tasks above, and the change of prefix
 		// together with icon 5 is what sets the two groups apart.
 		ExplorerRecentScanner = new ExplorerRecentScanner
 		{
-			Description = string.Format(string.Concat(ExplorerPrefix, LocalizedStrings.Text200()), new object[0]),
+			Description = string.Format(ExplorerPrefix + LocalizedStrings.Text200()),
 			ImageIndex = 5
 		};
 		ExplorerRunScanner = new ExplorerRunScanner
 		{
-			Description = string.Format(string.Concat(ExplorerPrefix, LocalizedStrings.Text056()), new object[0]),
+			Description = string.Format(ExplorerPrefix + LocalizedStrings.Text056()),
 			ImageIndex = 5
 		};
 		ExplorerMRUScanner = new ExplorerMRUScanner
 		{
-			Description = string.Format(string.Concat(ExplorerPrefix, LocalizedStrings.Text049()), new object[0]),
+			Description = string.Format(ExplorerPrefix + LocalizedStrings.Text049()),
 			ImageIndex = 5
 		};
 		ExplorerThumbCacheScanner = new ExplorerThumbCacheScanner
 		{
-			Description = string.Format(string.Concat(ExplorerPrefix, LocalizedStrings.Text069()), new object[0]),
+			Description = string.Format(ExplorerPrefix + LocalizedStrings.Text069()),
 			ImageIndex = 5
 		};
 		ExplorerNetworkCredentialScanner = new ExplorerNetworkCredentialScanner
 		{
-			Description = string.Format(string.Concat(ExplorerPrefix, LocalizedStrings.Text044()), new object[0]),
+			Description = string.Format(ExplorerPrefix + LocalizedStrings.Text044()),
 			ImageIndex = 5
 		};
 		SysRecycleScanner = new SysRecycleScanner
 		{
-			Description = string.Format(string.Concat(SystemPrefix, LocalizedStrings.Text022()), new object[0]),
+			Description = string.Format(SystemPrefix + LocalizedStrings.Text022()),
 			ImageIndex = 0
 		};
 		SysTempScanner = new SysTempScanner
 		{
-			Description = string.Format(string.Concat(SystemPrefix, LocalizedStrings.Text118()), new object[0]),
+			Description = string.Format(SystemPrefix + LocalizedStrings.Text118()),
 			ImageIndex = 0
 		};
 		SysClipboardScanner = new SysClipboardScanner
 		{
-			Description = string.Format(string.Concat(SystemPrefix, LocalizedStrings.Text015()), new object[0]),
+			Description = string.Format(SystemPrefix + LocalizedStrings.Text015()),
 			ImageIndex = 0
 		};
 		SysMemoryDumpScanner = new SysMemoryDumpScanner
 		{
-			Description = string.Format(string.Concat(SystemPrefix, LocalizedStrings.Text035()), new object[0]),
+			Description = string.Format(SystemPrefix + LocalizedStrings.Text035()),
 			ImageIndex = 0
 		};
 		SysChkScanner = new SysChkScanner
 		{
-			Description = string.Format(string.Concat(SystemPrefix, LocalizedStrings.Text011()), new object[0]),
+			Description = string.Format(SystemPrefix + LocalizedStrings.Text011()),
 			ImageIndex = 0
 		};
 		SysLogScanner = new SysLogScanner
 		{
-			Description = string.Format(string.Concat(SystemPrefix, LocalizedStrings.Text078()), new object[0]),
+			Description = string.Format(SystemPrefix + LocalizedStrings.Text078()),
 			ImageIndex = 0
 		};
 		SysWinErrorScanner = new SysWinErrorScanner
 		{
-			Description = string.Format(string.Concat(SystemPrefix, LocalizedStrings.Text075()), new object[0]),
+			Description = string.Format(SystemPrefix + LocalizedStrings.Text075()),
 			ImageIndex = 0
 		};
 		SysDNSScanner = new SysDNSScanner
 		{
-			Description = string.Format(string.Concat(SystemPrefix, LocalizedStrings.Text020()), new object[0]),
+			Description = string.Format(SystemPrefix + LocalizedStrings.Text020()),
 			ImageIndex = 0
 		};
 		SysFontCacheScanner = new SysFontCacheScanner
 		{
-			Description = string.Format(string.Concat(SystemPrefix, LocalizedStrings.Text025()), new object[0]),
+			Description = string.Format(SystemPrefix + LocalizedStrings.Text025()),
 			ImageIndex = 0
 		};
 		SysStartMenuShortcutsScanner = new SysStartMenuShortcutsScanner
 		{
-			Description = string.Format(string.Concat(SystemPrefix, LocalizedStrings.Text065()), new object[0]),
+			Description = string.Format(SystemPrefix + LocalizedStrings.Text065()),
 			ImageIndex = 0
 		};
 		SysDesktopShortcutsScanner = new SysDesktopShortcutsScanner
 		{
-			Description = string.Format(string.Concat(SystemPrefix, LocalizedStrings.Text018()), new object[0]),
+			Description = string.Format(SystemPrefix + LocalizedStrings.Text018()),
 			ImageIndex = 0
 		};
 		// The four advanced tasks, including the free space wipe, share icon 4 even though the
 		// wipe object's class name does not end in Scanner.
 		AdvancedEventLogScanner = new AdvancedEventLogScanner
 		{
-			Description = string.Format(string.Concat(AdvancedPrefix, LocalizedStrings.Text076()), new object[0]),
+			Description = string.Format(AdvancedPrefix + LocalizedStrings.Text076()),
 			ImageIndex = 4
 		};
 		AdvancedEnvironmentPathScanner = new AdvancedEnvironmentPathScanner
 		{
-			Description = string.Format(string.Concat(AdvancedPrefix, LocalizedStrings.Text023()), new object[0]),
+			Description = string.Format(AdvancedPrefix + LocalizedStrings.Text023()),
 			ImageIndex = 4
 		};
 		AdvancedWipeFreeSpace = new AdvancedWipeFreeSpace
 		{
-			Description = string.Format(string.Concat(AdvancedPrefix, LocalizedStrings.Text081()), new object[0]),
+			Description = string.Format(AdvancedPrefix + LocalizedStrings.Text081()),
 			ImageIndex = 4
 		};
 		AdvancedIISLogScanner = new AdvancedIISLogScanner
 		{
-			Description = string.Format(string.Concat(AdvancedPrefix, LocalizedStrings.Text028()), new object[0]),
+			Description = string.Format(AdvancedPrefix + LocalizedStrings.Text028()),
 			ImageIndex = 4
 		};
 		FfInternetCacheScanner = new FfInternetCacheScanner
 		{
-			Description = string.Format(string.Concat(FirefoxPrefix, LocalizedStrings.Text031()), new object[0]),
+			Description = string.Format(FirefoxPrefix + LocalizedStrings.Text031()),
 			ImageIndex = 2
 		};
 		FfInternetHistoryScanner = new FfInternetHistoryScanner
 		{
-			Description = string.Format(string.Concat(FirefoxPrefix, LocalizedStrings.Text033()), new object[0]),
+			Description = string.Format(FirefoxPrefix + LocalizedStrings.Text033()),
 			ImageIndex = 2
 		};
 		// The IE, Firefox and Chrome cookie tasks all use the same localized text (Text017), so
@@ -650,201 +650,201 @@ public sealed partial class ScanPanel : UserControl
 		// and Chrome tasks.
 		FfCookieScanner = new FfCookieScanner
 		{
-			Description = string.Format(string.Concat(FirefoxPrefix, LocalizedStrings.Text017()), new object[0]),
+			Description = string.Format(FirefoxPrefix + LocalizedStrings.Text017()),
 			ImageIndex = 2
 		};
 		FfDownloadHistoryScanner = new FfDownloadHistoryScanner
 		{
-			Description = string.Format(string.Concat(FirefoxPrefix, LocalizedStrings.Text021()), new object[0]),
+			Description = string.Format(FirefoxPrefix + LocalizedStrings.Text021()),
 			ImageIndex = 2
 		};
 		FfSessionScanner = new FfSessionScanner
 		{
-			Description = string.Format(string.Concat(FirefoxPrefix, LocalizedStrings.Text061()), new object[0]),
+			Description = string.Format(FirefoxPrefix + LocalizedStrings.Text061()),
 			ImageIndex = 2
 		};
 		FfSitePreferenciesScanner = new FfSitePreferenciesScanner
 		{
-			Description = string.Format(string.Concat(FirefoxPrefix, LocalizedStrings.Text062()), new object[0]),
+			Description = string.Format(FirefoxPrefix + LocalizedStrings.Text062()),
 			ImageIndex = 2
 		};
 		FfSavedFormInfoScanner = new FfSavedFormInfoScanner
 		{
-			Description = string.Format(string.Concat(FirefoxPrefix, LocalizedStrings.Text058()), new object[0]),
+			Description = string.Format(FirefoxPrefix + LocalizedStrings.Text058()),
 			ImageIndex = 2
 		};
 		FfSavedPasswordScanner = new FfSavedPasswordScanner
 		{
-			Description = string.Format(string.Concat(FirefoxPrefix, LocalizedStrings.Text059()), new object[0]),
+			Description = string.Format(FirefoxPrefix + LocalizedStrings.Text059()),
 			ImageIndex = 2
 		};
 		FfCompactDatabaseScanner = new FfCompactDatabaseScanner
 		{
-			Description = string.Format(string.Concat(FirefoxPrefix, LocalizedStrings.Text016()), new object[0]),
+			Description = string.Format(FirefoxPrefix + LocalizedStrings.Text016()),
 			ImageIndex = 2
 		};
 		ChInternetCacheScanner = new ChInternetCacheScanner
 		{
-			Description = string.Format(string.Concat(ChromePrefix, LocalizedStrings.Text031()), new object[0]),
+			Description = string.Format(ChromePrefix + LocalizedStrings.Text031()),
 			ImageIndex = 1
 		};
 		ChInternetHistoryScanner = new ChInternetHistoryScanner
 		{
-			Description = string.Format(string.Concat(ChromePrefix, LocalizedStrings.Text033()), new object[0]),
+			Description = string.Format(ChromePrefix + LocalizedStrings.Text033()),
 			ImageIndex = 1
 		};
 		ChCookieScanner = new ChCookieScanner
 		{
-			Description = string.Format(string.Concat(ChromePrefix, LocalizedStrings.Text017()), new object[0]),
+			Description = string.Format(ChromePrefix + LocalizedStrings.Text017()),
 			ImageIndex = 1
 		};
 		ChDownloadHistoryScanner = new ChDownloadHistoryScanner
 		{
-			Description = string.Format(string.Concat(ChromePrefix, LocalizedStrings.Text021()), new object[0]),
+			Description = string.Format(ChromePrefix + LocalizedStrings.Text021()),
 			ImageIndex = 1
 		};
 		ChSessionScanner = new ChSessionScanner
 		{
-			Description = string.Format(string.Concat(ChromePrefix, LocalizedStrings.Text061()), new object[0]),
+			Description = string.Format(ChromePrefix + LocalizedStrings.Text061()),
 			ImageIndex = 1
 		};
 		ChDownloadScanner = new ChDownloadScanner
 		{
-			Description = string.Format(string.Concat(ChromePrefix, LocalizedStrings.Text034()), new object[0]),
+			Description = string.Format(ChromePrefix + LocalizedStrings.Text034()),
 			ImageIndex = 1
 		};
 		ChSavedFormDataScanner = new ChSavedFormDataScanner
 		{
-			Description = string.Format(string.Concat(ChromePrefix, LocalizedStrings.Text058()), new object[0]),
+			Description = string.Format(ChromePrefix + LocalizedStrings.Text058()),
 			ImageIndex = 1
 		};
 		ChSavedPasswordsScanner = new ChSavedPasswordsScanner
 		{
-			Description = string.Format(string.Concat(ChromePrefix, LocalizedStrings.Text059()), new object[0]),
+			Description = string.Format(ChromePrefix + LocalizedStrings.Text059()),
 			ImageIndex = 1
 		};
 		ChCompactDatabaseScanner = new ChCompactDatabaseScanner
 		{
-			Description = string.Format(string.Concat(ChromePrefix, LocalizedStrings.Text016()), new object[0]),
+			Description = string.Format(ChromePrefix + LocalizedStrings.Text016()),
 			ImageIndex = 1
 		};
 		AppAdobeAcrobatScanner = new AppAdobeAcrobatScanner
 		{
-			Description = string.Format(string.Concat(InstalledProgramsPrefix, LocalizedStrings.Text002()), new object[0]),
+			Description = string.Format(InstalledProgramsPrefix + LocalizedStrings.Text002()),
 			ImageIndex = 9
 		};
 		// The Acrobat and Reader tasks share localized text Text002 and differ only by the class that
 		// does the work. Giving one of them its own wording needs a separate string.
 		AppAdobeReaderScanner = new AppAdobeReaderScanner
 		{
-			Description = string.Format(string.Concat(InstalledProgramsPrefix, LocalizedStrings.Text002()), new object[0]),
+			Description = string.Format(InstalledProgramsPrefix + LocalizedStrings.Text002()),
 			ImageIndex = 9
 		};
 		AppOfficePictureManScanner = new AppOfficePictureManScanner
 		{
-			Description = string.Format(string.Concat(InstalledProgramsPrefix, LocalizedStrings.Text038()), new object[0]),
+			Description = string.Format(InstalledProgramsPrefix + LocalizedStrings.Text038()),
 			ImageIndex = 9
 		};
 		AppNotepadPlusScanner = new AppNotepadPlusScanner
 		{
-			Description = string.Format(string.Concat(InstalledProgramsPrefix, LocalizedStrings.Text046()), new object[0]),
+			Description = string.Format(InstalledProgramsPrefix + LocalizedStrings.Text046()),
 			ImageIndex = 9
 		};
 		AppOfficeScanner = new AppOfficeScanner
 		{
-			Description = string.Format(string.Concat(InstalledProgramsPrefix, LocalizedStrings.Text037()), new object[0]),
+			Description = string.Format(InstalledProgramsPrefix + LocalizedStrings.Text037()),
 			ImageIndex = 9
 		};
 		AppPaintDotNetScanner = new AppPaintDotNetScanner
 		{
-			Description = string.Format(string.Concat(InstalledProgramsPrefix, LocalizedStrings.Text050()), new object[0]),
+			Description = string.Format(InstalledProgramsPrefix + LocalizedStrings.Text050()),
 			ImageIndex = 9
 		};
 		InternetOoVooScanner = new InternetOoVooScanner
 		{
-			Description = string.Format(string.Concat(InternetProgramsPrefix, LocalizedStrings.Text048()), new object[0]),
+			Description = string.Format(InternetProgramsPrefix + LocalizedStrings.Text048()),
 			ImageIndex = 8
 		};
 		InternetSkypeScanner = new InternetSkypeScanner
 		{
-			Description = string.Format(string.Concat(InternetProgramsPrefix, LocalizedStrings.Text064()), new object[0]),
+			Description = string.Format(InternetProgramsPrefix + LocalizedStrings.Text064()),
 			ImageIndex = 8
 		};
 		InternetMicroTorrentScanner = new InternetMicroTorrentScanner
 		{
-			Description = string.Format(string.Concat(InternetProgramsPrefix, LocalizedStrings.Text072()), new object[0]),
+			Description = string.Format(InternetProgramsPrefix + LocalizedStrings.Text072()),
 			ImageIndex = 8
 		};
 		InternetYahooMsgScanner = new InternetYahooMsgScanner
 		{
-			Description = string.Format(string.Concat(InternetProgramsPrefix, LocalizedStrings.Text082()), new object[0]),
+			Description = string.Format(InternetProgramsPrefix + LocalizedStrings.Text082()),
 			ImageIndex = 8
 		};
 		InternetYahooToolbarScanner = new InternetYahooToolbarScanner
 		{
-			Description = string.Format(string.Concat(InternetProgramsPrefix, LocalizedStrings.Text083()), new object[0]),
+			Description = string.Format(InternetProgramsPrefix + LocalizedStrings.Text083()),
 			ImageIndex = 8
 		};
 		// The Flash task is named as multimedia and shares MultimediaProgramsPrefix and icon 6 with
 		// Silverlight and the Windows Media tasks, even though those class names start with App.
 		MmediaAdobeFlashScanner = new MmediaAdobeFlashScanner
 		{
-			Description = string.Format(string.Concat(MultimediaProgramsPrefix, LocalizedStrings.Text003()), new object[0]),
+			Description = string.Format(MultimediaProgramsPrefix + LocalizedStrings.Text003()),
 			ImageIndex = 6
 		};
 		AppSilverlightScanner = new AppSilverlightScanner
 		{
-			Description = string.Format(string.Concat(MultimediaProgramsPrefix, LocalizedStrings.Text036()), new object[0]),
+			Description = string.Format(MultimediaProgramsPrefix + LocalizedStrings.Text036()),
 			ImageIndex = 6
 		};
 		AppWinMediaCenterScanner = new AppWinMediaCenterScanner
 		{
-			Description = string.Format(string.Concat(MultimediaProgramsPrefix, LocalizedStrings.Text079()), new object[0]),
+			Description = string.Format(MultimediaProgramsPrefix + LocalizedStrings.Text079()),
 			ImageIndex = 6
 		};
 		AppWinMediaPlayerScanner = new AppWinMediaPlayerScanner
 		{
-			Description = string.Format(string.Concat(MultimediaProgramsPrefix, LocalizedStrings.Text080()), new object[0]),
+			Description = string.Format(MultimediaProgramsPrefix + LocalizedStrings.Text080()),
 			ImageIndex = 6
 		};
 		App7zipScanner = new App7zipScanner
 		{
-			Description = string.Format(string.Concat(ArchivingAndTransferringPrefix, LocalizedStrings.Text001()), new object[0]),
+			Description = string.Format(ArchivingAndTransferringPrefix + LocalizedStrings.Text001()),
 			ImageIndex = 7
 		};
 		AppTeamViewerScanner = new AppTeamViewerScanner
 		{
-			Description = string.Format(string.Concat(ArchivingAndTransferringPrefix, LocalizedStrings.Text067()), new object[0]),
+			Description = string.Format(ArchivingAndTransferringPrefix + LocalizedStrings.Text067()),
 			ImageIndex = 7
 		};
 		AppWindowsDefenderScanner = new AppWindowsDefenderScanner
 		{
-			Description = string.Format(string.Concat(ArchivingAndTransferringPrefix, LocalizedStrings.Text074()), new object[0]),
+			Description = string.Format(ArchivingAndTransferringPrefix + LocalizedStrings.Text074()),
 			ImageIndex = 7
 		};
 		WinPaintScanner = new WinPaintScanner
 		{
-			Description = string.Format(string.Concat(WindowsProgramsPrefix, LocalizedStrings.Text039()), new object[0]),
+			Description = string.Format(WindowsProgramsPrefix + LocalizedStrings.Text039()),
 			ImageIndex = 10
 		};
 		WinSearchScanner = new WinSearchScanner
 		{
-			Description = string.Format(string.Concat(WindowsProgramsPrefix, LocalizedStrings.Text040()), new object[0]),
+			Description = string.Format(WindowsProgramsPrefix + LocalizedStrings.Text040()),
 			ImageIndex = 10
 		};
 		WinWordpadScanner = new WinWordpadScanner
 		{
-			Description = string.Format(string.Concat(WindowsProgramsPrefix, LocalizedStrings.Text041()), new object[0]),
+			Description = string.Format(WindowsProgramsPrefix + LocalizedStrings.Text041()),
 			ImageIndex = 10
 		};
 		WinRegeditScanner = new WinRegeditScanner
 		{
-			Description = string.Format(string.Concat(WindowsProgramsPrefix, LocalizedStrings.Text052()), new object[0]),
+			Description = string.Format(WindowsProgramsPrefix + LocalizedStrings.Text052()),
 			ImageIndex = 10
 		};
 		WinRemoteDesktopScanner = new WinRemoteDesktopScanner
 		{
-			Description = string.Format(string.Concat(WindowsProgramsPrefix, LocalizedStrings.Text053()), new object[0]),
+			Description = string.Format(WindowsProgramsPrefix + LocalizedStrings.Text053()),
 			ImageIndex = 10
 		};
 		SelectedLevelClick = null;
@@ -933,12 +933,12 @@ public sealed partial class ScanPanel : UserControl
 				case 4:
 				case 5:
 				case 6:
-					((Control)resultsView).Font = new Font(StringResolver.cat(25960078), 8f, FontStyle.Bold, GraphicsUnit.Point, 204);
+					resultsView.Font = new Font(StringResolver.cat(25960078), 8f, FontStyle.Bold, GraphicsUnit.Point, 204);
 					break;
 				// This is the only culture that gets the smaller 7 point size. Every other listed
 				// culture gets 8 point.
 				case 7:
-					((Control)resultsView).Font = new Font(StringResolver.cat(25960078), 7f, FontStyle.Bold, GraphicsUnit.Point, 204);
+					resultsView.Font = new Font(StringResolver.cat(25960078), 7f, FontStyle.Bold, GraphicsUnit.Point, 204);
 					break;
 				}
 			}
